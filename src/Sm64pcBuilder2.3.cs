@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using sm64pcBuilder2.Modals;
 using sm64pcBuilder2.Forms;
 using sm64pcBuilder2.Globals;
 using sm64pcBuilder2.Modules;
@@ -20,32 +19,12 @@ using static System.Math;
 using static System.IO.Compression.ZipFile;
 using System.Runtime.InteropServices;
 using OpenTK;
+using Utils = sm64pcBuilder2.Modules.Utils;
 
 namespace sm64pcBuilder2
 {
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class Sm64pcBuilder2 : Form
     {
-
-        public Sm64pcBuilder2()
-            : base()
-        {
-            base.FormClosing += Sm64pcBuilder2_FormClosing;
-            base.FormClosed += Sm64pcBuilder2_FormClosed;
-            base.Load += Sm64pcBuilder2_Load;
-            base.Shown += Sm64pcBuilder2_Shown;
-            base.SizeChanged += Sm64pcBuilder2_Resize;
-            base.Resize += Sm64pcBuilder2_Resize;
-
-            //This call is required by the designer.
-            InitializeComponent();
-
-            // DeviceDpi is compared with the 96 DPI baseline, for example 120 DPI gives 1.25. Both
-            // axes use the same factor.
-            systemDPIX = DeviceDpi / 96.0;
-            systemDPIY = DeviceDpi / 96.0;
-        }
-
         //Form overrides dispose to clean up the component list.
         [DebuggerNonUserCode()]
         protected override void Dispose(bool disposing)
@@ -62,87 +41,6 @@ namespace sm64pcBuilder2
                 base.Dispose(disposing);
             }
         }
-        //Required by the Windows Form Designer
-
-        private System.ComponentModel.IContainer components;
-
-        internal readonly double systemDPIX;
-        internal readonly double systemDPIY;
-
-        bool ranTutorial;
-        bool actorsRestore;
-
-        internal System.Windows.Forms.ListBox LbTextures;
-        internal System.Windows.Forms.Panel PnlLeft;
-        internal System.Windows.Forms.Button BtnSource;
-
-        internal System.Windows.Forms.TabControl Tc;
-        internal System.Windows.Forms.TabPage PgSource;
-        internal System.Windows.Forms.TabPage PgOptions;
-        internal System.Windows.Forms.TabPage PgPatches;
-        internal System.Windows.Forms.TabPage PgModels;
-
-        internal System.Windows.Forms.Button BtnOptions;
-        internal System.Windows.Forms.Button BtnTextures;
-        internal System.Windows.Forms.Button BtnModels;
-        internal System.Windows.Forms.Button BtnPatches;
-        internal System.Windows.Forms.TabPage PgTextures;
-        internal System.Windows.Forms.TabPage PgOverview;
-
-        internal System.Windows.Forms.Button BtnOverview;
-        internal System.Windows.Forms.ComboBox CboBuildSpeed;
-        internal System.Windows.Forms.Label LblMisc;
-        internal System.Windows.Forms.Button BtnOptionsPages;
-        internal System.Windows.Forms.TabPage PgSavableOptions;
-        internal System.Windows.Forms.ListBox LbVersion;
-        internal System.Windows.Forms.ListBox LbRenderAPI;
-
-        internal System.Windows.Forms.Label LblCustomPatches;
-        internal System.Windows.Forms.ListBox LbCustomPatches;
-        internal System.Windows.Forms.Button BtnCustomPatchesAdd;
-        internal System.Windows.Forms.Button BtnConversions;
-        internal System.Windows.Forms.TabPage PgConversions;
-        internal System.Windows.Forms.ListView LvPack;
-        internal System.Windows.Forms.ListView LvMario;
-        internal System.Windows.Forms.ListView LvOther;
-        internal System.Windows.Forms.ListView LvLuigi;
-        internal System.Windows.Forms.Button BtnInstallCustomTexturesSounds;
-        internal System.Windows.Forms.ListView LvConversions;
-        internal System.Windows.Forms.Button BtnRestoreActors;
-        internal System.Windows.Forms.Button BtnLaunch;
-        internal System.Windows.Forms.ToolTip TtSm64pcBuilder2;
-        internal System.Windows.Forms.Button BtnLuigi;
-        internal System.Windows.Forms.Button BtnPack;
-        internal System.Windows.Forms.Button BtnMario;
-        internal System.Windows.Forms.Button BtnOther;
-        internal System.Windows.Forms.RichTextBox RtbLeft;
-        internal System.Windows.Forms.RichTextBox RtbRight;
-
-        internal System.Windows.Forms.TabPage PgManage;
-
-        internal System.Windows.Forms.Button BtnManage;
-        internal System.Windows.Forms.Button BtnCompleteSave;
-        internal System.Windows.Forms.Button BtnReShade;
-        internal System.Windows.Forms.Button BtnInstallDynOSPacksPageModels;
-        internal System.Windows.Forms.Button BtnShortcut;
-        internal System.Windows.Forms.Button BtnWario;
-        internal System.Windows.Forms.ListView LvWario;
-        internal System.Windows.Forms.ListBox LbBranch;
-        internal System.Windows.Forms.ListBox LbBuild;
-        internal System.Windows.Forms.Button BtnDynOS;
-        internal System.Windows.Forms.TabPage PgDynOS;
-        internal System.Windows.Forms.Button BtnPeach;
-        internal System.Windows.Forms.ListView LvPeach;
-        internal System.Windows.Forms.ListView LvPatches;
-
-        internal System.Windows.Forms.Button BtnLevels;
-        internal System.Windows.Forms.TabPage PgLevels;
-        internal System.Windows.Forms.ListView LvLevels;
-
-        readonly System.Drawing.Color selectedColor = System.Drawing.SystemColors.ActiveCaption;
-        readonly System.Drawing.Color unselectedColor = System.Drawing.SystemColors.Control;
-
-        readonly System.Drawing.Font boldFontStyle = new Font(new FontFamily("Microsoft Sans Serif"), 8.25F, FontStyle.Bold);
 
         private void PatchSelection(string patchYesArg, string patchYesName, string[][] patchesYesClear, string patchNoArg, string patchNoName, string[][] patchesNoClear, string supportedRepo = "")
         {
@@ -307,7 +205,7 @@ namespace sm64pcBuilder2
             SetCurrTutorialStep();
         }
 
-        private static void UnselectItems(ListBox lb, string[] itemsToUnselect)
+        private static void UnselectItems(ListBox lb, params string[] itemsToUnselect)
         {
             foreach (var itemToUnselect in itemsToUnselect)
             {
@@ -782,9 +680,9 @@ namespace sm64pcBuilder2
 
         private void LblBuilder2Version_Click(object sender, EventArgs e)
         {
-            ChangeLog frmChangeLog = new ChangeLog();
+            AboutBox frmChangeLog = new AboutBox();
 
-            _ = frmChangeLog.Open("changes.txt", "sm64pcBuilder2 - " + G.Builder2Version + " - ChangeLog", 650, 600);
+            frmChangeLog.Open("changes.txt", "sm64pcBuilder2 - " + G.Builder2Version + " - ChangeLog", 650, 600);
         }
     }
 }

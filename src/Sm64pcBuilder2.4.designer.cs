@@ -203,7 +203,7 @@ public partial class Sm64pcBuilder2 : Form
     }
     private void BtnPatchesUninstall_Click(object sender, EventArgs e)
     {
-        MSYS2.SetupAction(MSYS2.Action.Uninstall, false);
+        MSYS2.SetupAction(Globals.Enums.N.Action.UninstallPatches, false);
         foreach (ListViewItem i in LvPatches.CheckedItems)
             i.Checked = false;
         LbPatchesInstalled.ClearSelected();
@@ -372,13 +372,13 @@ public partial class Sm64pcBuilder2 : Form
                         break;
                     }
 
-                case "Hypatia Mario Craft":
+                case "Ottoline Mario Craft":
                     {
                         Globals.Main.G.Resource.TextureArchive = "hypatia";
                         break;
                     }
 
-                case "JappaWakka and Admentus HD":
+                case "Barnaby and Colwyn HD":
                     {
                         Globals.Main.G.Resource.TextureArchive = "jappawakka_admentus_hd";
                         break;
@@ -390,7 +390,7 @@ public partial class Sm64pcBuilder2 : Form
                         break;
                     }
 
-                case "MollyMutt Texture Pack":
+                case "Tansy Texture Pack":
                     {
                         Globals.Main.G.Resource.TextureArchive = "mollymutt";
                         break;
@@ -402,7 +402,7 @@ public partial class Sm64pcBuilder2 : Form
                         break;
                     }
 
-                case "p3st Texture Pack":
+                case "Quade Texture Pack":
                     {
                         if (Utils.RepoDirContains(@"\actors\capswitch\fly.rgba32.png") && Globals.Main.G.Repo.Name is "Render96ex-tester" or "Render96ex-tester_rt64alpha")
                             Globals.Main.G.Resource.TextureArchive = "p3st_r96v2.0";

@@ -10,12 +10,11 @@ using Microsoft.VisualBasic.CompilerServices;
 
 namespace sm64pcBuilder2;
 
-[DesignerGenerated]
 public partial class Sm64pcBuilder2 : Form
 {
     public struct LV
     {
-        public static void Check(ListView lv, string[][] items)
+        public static void Check(ListView lv, params string[][] items)
         {
             bool flag;
             foreach (string[] array in items)
@@ -42,7 +41,7 @@ public partial class Sm64pcBuilder2 : Form
             }
         }
 
-        public static void Uncheck(ListView lv, string[][] items)
+        public static void Uncheck(ListView lv, params string[][] items)
         {
             bool flag;
             foreach (string[] array in items)

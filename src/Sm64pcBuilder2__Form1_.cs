@@ -12,6 +12,7 @@ using sm64pcBuilder2.Globals;
 using sm64pcBuilder2.Modules;
 using sm64pcBuilder2.Properties;
 using static sm64pcBuilder2.Modules.MSYS2;
+using Utils = sm64pcBuilder2.Modules.Utils;
 
 namespace sm64pcBuilder2
 {
@@ -254,7 +255,7 @@ namespace sm64pcBuilder2
 				Settings.Default.warningShownStarRoadExternalData = true;
 			}
 			bool showInvite = false;
-			if (SetupAction(MSYS2Task.EndFile, false))
+			if (SetupAction(Globals.Enums.N.Action.Compile, false))
 			{
 				string exePath = Utils.GetExePath(false);
 				if (Modules.FS.File.Exists(exePath))

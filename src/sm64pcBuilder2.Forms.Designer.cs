@@ -414,7 +414,7 @@ namespace sm64pcBuilder2
                 {
                     Globals.Main.G.Build.Options.Add("GREEN_DEMON=1");
                 }
-                if (selectOpts.Contains("Move Badges"))
+                if (selectOpts.Contains("Move Badge"))
                 {
                     Globals.Main.G.Build.Options.Add("MOVE_BADGES=1");
                 }
@@ -426,7 +426,7 @@ namespace sm64pcBuilder2
                 {
                     Globals.Main.G.Build.Options.Add("LEVEL_SELECT=1");
                 }
-                if (selectOpts.Contains("Kaze MOP Objects Port"))
+                if (selectOpts.Contains("Tobin MOP Objects Port"))
                 {
                     Globals.Main.G.Build.Options.Add("PORT_MOP_OBJS=1");
                 }

@@ -1,5 +1,5 @@
-using sm64pcBuilder2.Globals.Enums;
-using sm64pcBuilder2.Globals.Main;
+using static sm64pcBuilder2.Globals.Enums;
+using static sm64pcBuilder2.Globals.Main;
 using sm64pcBuilder2.My;
 using System;
 using System.Threading;

@@ -1,4 +1,5 @@
 using Microsoft.VisualBasic;
+using FileIO = Microsoft.VisualBasic.FileIO;
 
 using System;
 using System.IO;
@@ -8,8 +9,8 @@ using System.Windows.Forms;
 using System.Security.Cryptography;
 using System.Collections.ObjectModel;
 
-using sm64pcBuilder2.Globals.Main;
-using sm64pcBuilder2.Globals.Enums;
+using static sm64pcBuilder2.Globals.Main;
+using static sm64pcBuilder2.Globals.Enums;
 
 namespace sm64pcBuilder2.Modules
 {
