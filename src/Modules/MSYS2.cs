@@ -1,22 +1,285 @@
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
+using System.Threading;
+using System.Windows.Forms;
 using Microsoft.VisualBasic;
+using sm64pcBuilder2.Properties;
 using static sm64pcBuilder2.Globals.Enums;
+using static sm64pcBuilder2.Globals.Main;
 
 namespace sm64pcBuilder2.Modules
 {
+  /// <summary>
+  /// Runs every build task in MSYS2's bash: finds MSYS2, installs the missing build dependencies
+  /// with pacman, then runs the task's commands as one process, logged and shown to the user.
+  /// </summary>
   internal static class MSYS2
   {
+    private static readonly Color[] Pride = { Color.Red, Color.Orange, Color.Yellow, Color.LimeGreen, Color.DeepSkyBlue, Color.Violet };
+    // The save data and the packs a user added, which Clear Repo and Clear Build keep.
+    private static readonly string[] Kept = { "res/*.zip", "texturepacks/", "dynos/packs/", "mods/", "sm64_save_file*" };
+
     public static bool SetupAction(byte task, bool msysForceUpdate = false) => SetupAction((N.Action)task, msysForceUpdate);
 
     public static bool SetupAction(N.Action task, bool msysForceUpdate = false)
     {
-      Interaction.MsgBox("The MSYS2 task " + task + " is not available yet.", MsgBoxStyle.Information | MsgBoxStyle.SystemModal, "MSYS2");
+      if (!CheckDir(false) && !InstallMSYS2())
+        return false;
+
+      var script = new List<string> { "set -e" };
+      script.AddRange(Dependencies());
+      script.AddRange(Commands(task, msysForceUpdate));
+
+      bool ok = Run(task, script);
+      if (ok && task == N.Action.UpdateMSYS2)
+      {
+        Settings.Default.msys2LastUpdate = DateTime.Today;
+        Settings.Default.Save();
+      }
+      return ok;
+    }
+
+    /// <summary>
+    /// The pacman line for the dependencies whose proving file is missing, or for all of them
+    /// when a reinstall is asked for.
+    /// </summary>
+    private static IEnumerable<string> Dependencies()
+    {
+      bool reinstall = G.Other.ReinstallDepends == "REINSTALLDEPENDS";
+      var missing = G.Build.Dependencies.Where(d => reinstall || !FS.File.Exists(FS.CombinePath(Settings.Default.msys2ActualDir, d.Value))).Select(d => d.Key).ToList();
+      if (missing.Count > 0)
+        yield return "pacman -S --noconfirm " + (reinstall ? "" : "--needed ") + string.Join(" ", missing);
+    }
+
+    private static IEnumerable<string> Commands(N.Action task, bool msysForceUpdate)
+    {
+      string repo = Bash(FS.CombinePath(G.Dir.Repos, G.Repo.Dir));
+      string build = Utils.GetBuildPath(true).Replace('\\', '/');
+      switch (task)
+      {
+        case N.Action.UpdateMSYS2:
+          yield return "pacman -Syu --noconfirm";
+          break;
+
+        case N.Action.ReinstallDependencies:
+          break;
+
+        case N.Action.ClearRepo:
+          yield return "cd " + Q(repo);
+          yield return "git reset --hard HEAD";
+          yield return "git clean -xdf" + string.Concat(Kept.Select(k => " -e " + Q("**/" + k)));
+          break;
+
+        case N.Action.ClearBuild:
+          yield return "cd " + Q(repo);
+          yield return "find " + Q(build) + " -mindepth 1 -maxdepth 1" + string.Concat(Kept.Select(k => " ! -name " + Q(k.Split('/')[0]))) + " -exec rm -rf {} +";
+          break;
+
+        case N.Action.UninstallPatches:
+          yield return "cd " + Q(repo);
+          foreach (var marker in InstalledPatchesToRemove())
+          {
+            yield return "git apply -R --whitespace=nowarn " + Q(marker);
+            yield return "rm -f " + Q(marker);
+          }
+          break;
+
+        case N.Action.EasterEgg:
+          foreach (var line in new[] { "     *   EASTER EGG FOUND   *", "   ***  Builder2 says hi!  ***", "     *   Now go compile.    *" })
+          {
+            yield return "echo " + Q(line);
+            yield return "sleep 0.3";
+          }
+          break;
+
+        default:
+          yield return "echo " + Q(task + " is not available yet") + " && exit 1";
+          break;
+      }
+    }
+
+    /// <summary>
+    /// The markers of the patches selected in the installed list and of the checked ones that
+    /// are installed, relative to the repo.
+    /// </summary>
+    private static IEnumerable<string> InstalledPatchesToRemove()
+    {
+      var names = G.Patch.Installed == "NOPATCHES" ? new List<string>() : G.Patch.Installed.Split(':').ToList();
+      foreach (ListViewItem item in My.MyProject.Forms.Sm64pcBuilder2.LvPatches.CheckedItems)
+        names.Add(PatchName(item.Text));
+      foreach (var name in names.Distinct())
+        foreach (var suffix in new[] { ".patch_installed", ".patch_custom_installed" })
+          if (Utils.RepoDirContains("\\enhancements\\" + name + suffix))
+            yield return "enhancements/" + name + suffix;
+    }
+
+    /// <summary>
+    /// A patch's file name: its list name with every character the installed list refuses
+    /// replaced by "_".
+    /// </summary>
+    internal static string PatchName(string name) => Regex.Replace(name, @"[^a-z0-9_@\-^!#%&+={}.]", "_", RegexOptions.IgnoreCase);
+
+    /// <summary>
+    /// Runs the commands in MSYS2's login bash, shows and logs the output, and tells the user
+    /// when the run fails.
+    /// </summary>
+    private static bool Run(N.Action task, List<string> script)
+    {
+      string log = FS.CombinePath(G.Dir.Logs, "BuilderLog_" + DateTime.Now.ToString("yyyy-MM-dd_HH-mm-ss-fff") + ".txt");
+      string scriptFile = FS.CombinePath(Environment.GetEnvironmentVariable("TEMP"), "Builder2_" + task + ".sh");
+      FS.Directory.Create(G.Dir.Logs);
+      File.WriteAllText(scriptFile, string.Join("\n", script) + "\n");
+
+      var info = new ProcessStartInfo(FS.CombinePath(Settings.Default.msys2ActualDir, "usr\\bin\\bash.exe"), "--login " + Q(Bash(scriptFile)))
+      {
+        UseShellExecute = false,
+        CreateNoWindow = true,
+        RedirectStandardOutput = true,
+        RedirectStandardError = true,
+        WorkingDirectory = G.Path.AppFull,
+      };
+      info.EnvironmentVariables["MSYSTEM"] = "MINGW" + G.Machine.Bits;
+      info.EnvironmentVariables["CHERE_INVOKING"] = "1";
+
+      var lines = new ConcurrentQueue<string>();
+      var window = new Form { Text = "MSYS2 - " + task, Width = 800, Height = 450, StartPosition = FormStartPosition.CenterScreen, ShowIcon = false };
+      var output = new RichTextBox { Dock = DockStyle.Fill, ReadOnly = true, BackColor = Color.Black, ForeColor = Color.White, Font = new Font(FontFamily.GenericMonospace, 9f) };
+      window.Controls.Add(output);
+      window.Show();
+
+      int exitCode;
+      using (var writer = new StreamWriter(log) { AutoFlush = true })
+      {
+        writer.WriteLine("Builder2 " + G.Builder2Version + " - " + task + " - " + G.Repo.Name);
+        writer.WriteLine(string.Join(Environment.NewLine, script));
+        writer.WriteLine();
+        try
+        {
+          G.MSYSProcess = new Process { StartInfo = info };
+          G.MSYSProcess.OutputDataReceived += (_, e) => { if (e.Data != null) lines.Enqueue(e.Data); };
+          G.MSYSProcess.ErrorDataReceived += (_, e) => { if (e.Data != null) lines.Enqueue(e.Data); };
+          G.MSYSProcess.Start();
+          G.MSYSProcess.BeginOutputReadLine();
+          G.MSYSProcess.BeginErrorReadLine();
+          while (!G.MSYSProcess.WaitForExit(50))
+            Show(lines, output, writer);
+          G.MSYSProcess.WaitForExit();
+          Show(lines, output, writer);
+          exitCode = G.MSYSProcess.ExitCode;
+        }
+        catch (Exception ex)
+        {
+          writer.WriteLine(ex.GetType().Name + ": " + ex.Message);
+          exitCode = -1;
+        }
+        writer.WriteLine("Exit code: " + exitCode);
+      }
+      window.Close();
+      File.Delete(scriptFile);
+
+      if (exitCode == 0)
+        return true;
+      Interaction.MsgBox("The MSYS2 task \"" + task + "\" failed (exit code " + exitCode + ")." + Environment.NewLine + Environment.NewLine + "Its log is \"" + FS.Path.GetFileName(log) + "\" in the logs folder." + Environment.NewLine + Environment.NewLine + G.ExceptionPostMessage, MsgBoxStyle.Critical | MsgBoxStyle.SystemModal, "MSYS2 Task Failed");
+      Sm64pcBuilder2.OpenLogsFolderAction(log);
       return false;
     }
 
-    public static bool CheckDir(bool Reselect) => false;
+    private static void Show(ConcurrentQueue<string> lines, RichTextBox output, StreamWriter writer)
+    {
+      while (lines.TryDequeue(out var line))
+      {
+        writer.WriteLine(line);
+        output.SelectionStart = output.TextLength;
+        output.SelectionColor = Settings.Default.noPride ? Color.White : Pride[output.Lines.Length % Pride.Length];
+        output.AppendText(line + "\n");
+      }
+      Application.DoEvents();
+    }
 
-    public static bool IsDefault(string dir) => false;
+    /// <summary>
+    /// Takes the saved MSYS2 folder while it is valid, else the default one, else (or when
+    /// Reselect) the one the user picks. Stores it; false when there is none.
+    /// </summary>
+    public static bool CheckDir(bool Reselect)
+    {
+      string dir = Settings.Default.msys2Dir;
+      if (!IsValid(dir))
+        dir = IsValid(DefaultDir()) ? DefaultDir() : "";
+      if (Reselect || dir.Length == 0)
+      {
+        using var dialog = new FolderBrowserDialog { Description = "Select your MSYS2 folder (default name: msys" + G.Machine.Bits + ")", SelectedPath = dir.Length > 0 ? dir : G.Path.AppFull };
+        if (dialog.ShowDialog() == DialogResult.OK)
+        {
+          if (IsValid(dialog.SelectedPath))
+            dir = dialog.SelectedPath;
+          else
+            Interaction.MsgBox("\"" + dialog.SelectedPath + "\" is not an MSYS2 folder: it has no usr\\bin\\bash.exe.", MsgBoxStyle.Critical | MsgBoxStyle.SystemModal, "MSYS2 Folder");
+        }
+      }
+      if (dir.Length == 0)
+        return false;
+      Settings.Default.msys2Dir = dir;
+      Settings.Default.msys2ActualDir = ActualDir(dir);
+      Settings.Default.msys2Custom = !IsDefault(dir);
+      Settings.Default.Save();
+      G.Path.ShortMSYSActual = FS.Path.GetFileName(Settings.Default.msys2ActualDir.TrimEnd('\\', '/'));
+      return true;
+    }
 
-    public static bool IsSymLinked() => false;
+    private static bool IsValid(string dir) => !string.IsNullOrEmpty(dir) && FS.File.Exists(FS.CombinePath(dir, "usr\\bin\\bash.exe"));
+
+    private static string DefaultDir() => FS.CombinePath(Path.GetPathRoot(G.Path.AppFull), "msys" + G.Machine.Bits);
+
+    public static bool IsDefault(string dir) => string.Equals(Path.GetFullPath(dir).TrimEnd('\\', '/'), Path.GetFullPath(DefaultDir()).TrimEnd('\\', '/'), StringComparison.OrdinalIgnoreCase);
+
+    public static bool IsSymLinked() => !string.Equals(Settings.Default.msys2Dir, Settings.Default.msys2ActualDir, StringComparison.OrdinalIgnoreCase);
+
+    /// <summary>
+    /// The folder a linked MSYS2 folder points at, walked link by link.
+    /// </summary>
+    private static string ActualDir(string dir)
+    {
+      var info = new DirectoryInfo(dir);
+      if (!info.Attributes.HasFlag(FileAttributes.ReparsePoint))
+        return dir;
+      var readlink = Process.Start(new ProcessStartInfo(FS.CombinePath(dir, "usr\\bin\\bash.exe"), "-c \"cd -P . && pwd -W 2>/dev/null || pwd\"") { UseShellExecute = false, RedirectStandardOutput = true, WorkingDirectory = dir });
+      string actual = readlink.StandardOutput.ReadToEnd().Trim();
+      readlink.WaitForExit();
+      return actual.Length > 0 ? actual.Replace('/', Path.DirectorySeparatorChar) : dir;
+    }
+
+    /// <summary>
+    /// With no MSYS2 to be had, offers to download and run its installer, then looks again.
+    /// </summary>
+    private static bool InstallMSYS2()
+    {
+      if (Interaction.MsgBox("MSYS2 is required to build but it could not be found." + Environment.NewLine + Environment.NewLine + "Click Yes to download and install it, or No to do it later (Manage > Change MSYS2 folder).", MsgBoxStyle.YesNo | MsgBoxStyle.Exclamation | MsgBoxStyle.SystemModal, "MSYS2 Not Found") != MsgBoxResult.Yes)
+        return false;
+      string installer = FS.CombinePath(Environment.GetEnvironmentVariable("TEMP"), "msys2-installer.exe");
+      if (!FS.File.Download("https://repo.msys2.org/distrib/msys2-" + G.Machine.Type + "-latest.exe", installer, "the MSYS2 installer", false))
+        return false;
+      Process.Start(installer).WaitForExit();
+      return CheckDir(false);
+    }
+
+    /// <summary>
+    /// A Windows path as MSYS2's bash writes it: C:\a\b is /c/a/b.
+    /// </summary>
+    internal static string Bash(string path)
+    {
+      string p = path.Replace('\\', '/');
+      return p.Length > 1 && p[1] == ':' ? "/" + char.ToLower(p[0]) + p.Substring(2) : p;
+    }
+
+    /// <summary>
+    /// Quotes a value for bash.
+    /// </summary>
+    internal static string Q(string value) => "'" + value.Replace("'", "'\\''") + "'";
   }
 }

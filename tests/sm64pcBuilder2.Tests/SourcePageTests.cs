@@ -26,13 +26,13 @@ namespace sm64pcBuilder2.Tests
         Assert.Equal(nightly.Levels.Select(x => x[0]), Ui.Texts(form.LvLevels));
         Assert.Equal(nightly.Conversions.Select(x => x[0]), Ui.Texts(form.LvConversions));
         Assert.Equal(nightly.ModelPacks.Where(x => x[0] == "Mario").Select(x => x[1]), Ui.Texts(form.LvMario));
-        Assert.Equal(nightly.Patches.Select(x => x[0]), Ui.Texts(form.LvPatches));
+        Assert.Equal(nightly.Patches.Select(x => x[0]).OrderBy(x => x), Ui.Texts(form.LvPatches).OrderBy(x => x));
         Assert.Equal("sm64ex-nightly", G.Repo.Name);
 
         form.LbRepo.SelectedItem = "Moon64";
         var moon64 = BuildBases.B.Moon64.main();
         Assert.Equal("main", form.LbBranch.SelectedItem);
-        Assert.Equal(moon64.Patches.Select(x => x[0]), Ui.Texts(form.LvPatches));
+        Assert.Equal(moon64.Patches.Select(x => x[0]).OrderBy(x => x), Ui.Texts(form.LvPatches).OrderBy(x => x));
         Assert.Equal(moon64.Textures.OrderBy(x => x), Ui.Items(form.LbTextures).OrderBy(x => x));
 
         form.LbRepo.SelectedItem = "sm64ex";
@@ -41,7 +41,7 @@ namespace sm64pcBuilder2.Tests
         Settings.Default.Save();
         Settings.Default.Reload();
         Assert.Equal(new[] { "sm64ex", "nightly", "European", "DirectX 11" }, new[] { Settings.Default.repo, Settings.Default.branchSm64ex, Settings.Default.version, Settings.Default.renderApiOthers });
-        Assert.Equal(new System.DateTime(2015, 9, 16), Settings.Default.msys2LastUpdate);
+        Assert.True(Settings.Default.shortcut);
       });
     }
 

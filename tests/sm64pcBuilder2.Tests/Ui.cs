@@ -21,6 +21,7 @@ namespace sm64pcBuilder2.Tests
     public static readonly string Root = Path.Combine(Path.GetTempPath(), "builder2-tests-" + Guid.NewGuid().ToString("N"));
     public static readonly List<string> Messages = new();
     public static readonly Queue<Action<Form>> Answers = new();
+    public static readonly string Msys2;
     private static readonly Form host;
 
     static Ui()
@@ -29,10 +30,26 @@ namespace sm64pcBuilder2.Tests
         Environment.SetEnvironmentVariable(name, Directory.CreateDirectory(Path.Combine(Root, name)).FullName);
       string stubs = Path.GetFullPath(Path.Combine(AppContext.BaseDirectory, "..", "..", "..", "..", "..", "stubs"));
       Environment.SetEnvironmentVariable("PATH", Path.Combine(stubs, "bin") + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
+      Environment.SetEnvironmentVariable("STUB_LOG", Path.Combine(Root, "stubs.log"));
+      // The program's folders go beside its exe: here, a folder of the tests' own.
+      string app = Directory.CreateDirectory(Path.Combine(Root, "app")).FullName;
+      var appFull = typeof(Globals.Main.G.Path).GetField("AppFull");
+      string testHost = (string)appFull.GetValue(null);
+      appFull.SetValue(null, app);
+      foreach (var dir in typeof(Globals.Main.G.Dir).GetFields(BindingFlags.Public | BindingFlags.Static).Where(f => f.GetValue(null) is string s && s.StartsWith(testHost)))
+        dir.SetValue(null, app + ((string)dir.GetValue(null)).Substring(testHost.Length));
+      // Mono may have made ProgramData's folders before PROGRAMDATA was set above.
+      string programData = Path.Combine(Environment.GetEnvironmentVariable("PROGRAMDATA"), "Builder2");
+      typeof(Globals.Main.G.Path).GetField("ProgramData").SetValue(null, programData);
+      typeof(Globals.Main.G.Dir).GetField("ROMs").SetValue(null, Path.Combine(programData, "roms"));
+      typeof(Globals.Main.G.Dir).GetField("CustomPatches").SetValue(null, Path.Combine(programData, "custom_patches"));
+      Properties.Settings.Default.msys2Dir = Msys2 = Path.Combine(stubs, "msys64");
+      Properties.Settings.Default.Save();
       var ready = new ManualResetEventSlim();
       Form created = null;
       var thread = new Thread(() =>
       {
+        Application.ThreadException += (_, e) => Messages.Add("Exception: " + e.Exception);
         created = new Form { ShowInTaskbar = false };
         _ = created.Handle;
         var timer = new System.Windows.Forms.Timer { Interval = 50 };
@@ -85,10 +102,51 @@ namespace sm64pcBuilder2.Tests
       var form = Main;
       Do(() =>
       {
+        form.BtnSource.PerformClick();
         form.LbRepo.SelectedItem = repo;
         form.LbBranch.SelectedItem = branch;
       });
       return form;
+    }
+
+    /// <summary>
+    /// Runs a shell command for a test's setup, in the folder given.
+    /// </summary>
+    public static void Sh(string dir, string command)
+    {
+      var p = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("/bin/bash", "-c \"" + command.Replace("\"", "\\\"") + "\"") { WorkingDirectory = dir, UseShellExecute = false });
+      p.WaitForExit();
+      Assert.Equal(0, p.ExitCode);
+    }
+
+    /// <summary>
+    /// A hand-made repo for the selected base: a git repo with one committed file.
+    /// </summary>
+    public static string MakeRepo()
+    {
+      string repo = Path.Combine(Globals.Main.G.Dir.Repos, Globals.Main.G.Repo.Dir);
+      if (Directory.Exists(repo))
+        Directory.Delete(repo, true);
+      Directory.CreateDirectory(repo);
+      File.WriteAllText(Path.Combine(repo, "game.c"), "int main(void) { return 0; }\n");
+      Sh(repo, "git init -q && git add . && git -c user.name=t -c user.email=t@t commit -qm first");
+      return repo;
+    }
+
+    /// <summary>
+    /// The newest log of the logs folder.
+    /// </summary>
+    public static string NewestLog() => new DirectoryInfo(Globals.Main.G.Dir.Logs).GetFiles("BuilderLog_*_*.txt").OrderBy(f => f.LastWriteTime).Last().FullName;
+
+    /// <summary>
+    /// Waits a little for what a stand-in started without waiting writes to STUB_LOG.
+    /// </summary>
+    public static string StubLog(string expected)
+    {
+      string log = Path.Combine(Root, "stubs.log");
+      for (int i = 0; i < 100 && !(File.Exists(log) && File.ReadAllText(log).Contains(expected)); i++)
+        Thread.Sleep(50);
+      return File.Exists(log) ? File.ReadAllText(log) : "";
     }
 
     public static string[] Items(ListBox lb) => lb.Items.Cast<object>().Select(x => x.ToString()).ToArray();
