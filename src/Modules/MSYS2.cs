@@ -31,6 +31,8 @@ namespace sm64pcBuilder2.Modules
     {
       if (!CheckDir(false) && !InstallMSYS2())
         return false;
+      if (task == N.Action.Compile && !CheckROM())
+        return false;
 
       var script = new List<string> { "set -e" };
       script.AddRange(Dependencies());
@@ -42,6 +44,8 @@ namespace sm64pcBuilder2.Modules
         Settings.Default.msys2LastUpdate = DateTime.Today;
         Settings.Default.Save();
       }
+      // A task may have made or removed the repo or the build: the form shows what is there now.
+      My.MyProject.Forms.Sm64pcBuilder2.SetupControlVisibility();
       return ok;
     }
 
@@ -90,6 +94,32 @@ namespace sm64pcBuilder2.Modules
           }
           break;
 
+        case N.Action.DownloadSource:
+          yield return "mkdir -p " + Q(Bash(G.Dir.Repos)) + " && cd " + Q(Bash(G.Dir.Repos));
+          foreach (var line in Clone())
+            yield return line;
+          break;
+
+        case N.Action.Compile:
+          yield return "mkdir -p " + Q(Bash(G.Dir.Repos)) + " && cd " + Q(Bash(G.Dir.Repos));
+          if (G.Other.Clear == "RMANDCLONE")
+            yield return "rm -rf " + Q(G.Repo.Dir);
+          yield return "if [ ! -d " + Q(G.Repo.Dir) + " ]; then";
+          foreach (var line in Clone())
+            yield return "  " + line;
+          yield return "fi";
+          yield return "cd " + Q(repo);
+          if (G.Other.Clear == "RESETANDCLEAN")
+          {
+            yield return "git reset --hard HEAD";
+            yield return "git clean -xdf" + string.Concat(Kept.Select(k => " -e " + Q("**/" + k)));
+          }
+          if (G.Other.UpdateRepo == "UPDATEREPO")
+            yield return "git pull";
+          yield return "cp " + Q(Bash(ROM())) + " " + Q(FS.Path.GetFileName(ROM()));
+          yield return "make " + string.Join(" ", new[] { G.Build.Speed, G.Build.Version, G.Repo.RenderAPI }.Concat(G.Build.Options).Where(o => !string.IsNullOrEmpty(o)).Select(Q));
+          break;
+
         case N.Action.EasterEgg:
           foreach (var line in new[] { "     *   EASTER EGG FOUND   *", "   ***  Builder2 says hi!  ***", "     *   Now go compile.    *" })
           {
@@ -102,6 +132,39 @@ namespace sm64pcBuilder2.Modules
           yield return "echo " + Q(task + " is not available yet") + " && exit 1";
           break;
       }
+    }
+
+    /// <summary>
+    /// Clones the selected base's branch into its repo folder, from the current folder, with
+    /// git's credential store at the level chosen in Savable Options.
+    /// </summary>
+    private static IEnumerable<string> Clone()
+    {
+      var b = G.BuildBases.First(x => x.Branch == G.Repo.Branch && (x.Repo == G.Repo.Name || x.Repo + "-" + x.Branch == G.Repo.Name));
+      if (G.Other.StoreGHCreds == "STOREGHCREDSUSER")
+        yield return "git config --global credential.helper store";
+      else if (G.Other.StoreGHCreds == "STOREGHCREDSALLUSERS")
+        yield return "git config --system credential.helper store";
+      yield return "git clone " + (G.Other.ShallowRepo == "SHALLOWREPO" ? "--depth 1 " : "") + "--branch " + Q(b.Branch) + " " + Q(Settings.Default.gitHost.TrimEnd('/') + "/" + b.Root + "/" + b.Repo + ".git") + " " + Q(G.Repo.Dir);
+      if (G.Other.StoreGHCreds == "STOREGHCREDSPERREPO")
+        yield return "git -C " + Q(G.Repo.Dir) + " config credential.helper store";
+    }
+
+    private static string ROM() => FS.CombinePath(G.Dir.ROMs, "baserom." + G.Repo.Version + ".z64");
+
+    /// <summary>
+    /// The build needs the user's ROM of the chosen version: picked once, then kept in the ROMs
+    /// folder.
+    /// </summary>
+    private static bool CheckROM()
+    {
+      if (FS.File.Exists(ROM()))
+        return true;
+      using (var dialog = new OpenFileDialog { Title = "Select your Super Mario 64 ROM (" + FS.Path.GetFileName(ROM()) + ")", Filter = "N64 ROM (*.z64)|*.z64|All files (*.*)|*.*" })
+        if (dialog.ShowDialog() == DialogResult.OK && FS.Directory.Create(G.Dir.ROMs) && FS.File.Copy(dialog.FileName, ROM()))
+          return true;
+      Interaction.MsgBox("Builder2 needs your own Super Mario 64 ROM to build " + G.Repo.Name + "." + Environment.NewLine + Environment.NewLine + "Click 'Compile' again and select " + FS.Path.GetFileName(ROM()) + ".", MsgBoxStyle.Exclamation | MsgBoxStyle.SystemModal, "ROM Required");
+      return false;
     }
 
     /// <summary>

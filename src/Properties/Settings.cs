@@ -28,6 +28,17 @@ namespace sm64pcBuilder2.Properties
       set => this["autoLaunch"] = value;
     }
 
+    /// <summary>
+    /// Where the repos are cloned from: Root/Repo.git below it.
+    /// </summary>
+    [UserScopedSetting]
+    [DefaultSettingValue("https://github.com")]
+    public string gitHost
+    {
+      get => (string)this["gitHost"];
+      set => this["gitHost"] = value;
+    }
+
     [UserScopedSetting]
     [DefaultSettingValue("main")]
     public string branchMoon64

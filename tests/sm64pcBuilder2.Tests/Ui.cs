@@ -38,11 +38,14 @@ namespace sm64pcBuilder2.Tests
       appFull.SetValue(null, app);
       foreach (var dir in typeof(Globals.Main.G.Dir).GetFields(BindingFlags.Public | BindingFlags.Static).Where(f => f.GetValue(null) is string s && s.StartsWith(testHost)))
         dir.SetValue(null, app + ((string)dir.GetValue(null)).Substring(testHost.Length));
-      // Mono may have made ProgramData's folders before PROGRAMDATA was set above.
+      // Mono may have made ProgramData's folders and the Desktop before the variables were set.
       string programData = Path.Combine(Environment.GetEnvironmentVariable("PROGRAMDATA"), "Builder2");
       typeof(Globals.Main.G.Path).GetField("ProgramData").SetValue(null, programData);
       typeof(Globals.Main.G.Dir).GetField("ROMs").SetValue(null, Path.Combine(programData, "roms"));
       typeof(Globals.Main.G.Dir).GetField("CustomPatches").SetValue(null, Path.Combine(programData, "custom_patches"));
+      typeof(Globals.Main.G.Path).GetField("Desktop").SetValue(null, Directory.CreateDirectory(Path.Combine(Root, "Desktop")).FullName);
+      Sh(stubs, "./githost " + Path.Combine(Root, "githost") + " > /dev/null");
+      Properties.Settings.Default.gitHost = "file://" + Path.Combine(Root, "githost");
       Properties.Settings.Default.msys2Dir = Msys2 = Path.Combine(stubs, "msys64");
       Properties.Settings.Default.Save();
       var ready = new ManualResetEventSlim();
@@ -131,6 +134,36 @@ namespace sm64pcBuilder2.Tests
       File.WriteAllText(Path.Combine(repo, "game.c"), "int main(void) { return 0; }\n");
       Sh(repo, "git init -q && git add . && git -c user.name=t -c user.email=t@t commit -qm first");
       return repo;
+    }
+
+    /// <summary>
+    /// Downloads the selected base from the stand-in git host, as the Download button does, and
+    /// puts a ROM stand-in where the compile looks for it.
+    /// </summary>
+    public static string Download(string repo, string branch)
+    {
+      var form = Select(repo, branch);
+      return Do(() =>
+      {
+        string dir = Path.Combine(Globals.Main.G.Dir.Repos, Globals.Main.G.Repo.Dir);
+        if (Directory.Exists(dir))
+          Directory.Delete(dir, true);
+        form.BtnDownloadAction();
+        Directory.CreateDirectory(Globals.Main.G.Dir.ROMs);
+        File.WriteAllText(Path.Combine(Globals.Main.G.Dir.ROMs, "baserom." + Globals.Main.G.Repo.Version + ".z64"), "ROM stand-in");
+        return dir;
+      });
+    }
+
+    /// <summary>
+    /// The first line the built game prints; the game is closed after it.
+    /// </summary>
+    public static string RunGame(string exe)
+    {
+      var game = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(exe) { UseShellExecute = false, RedirectStandardOutput = true });
+      string line = game.StandardOutput.ReadLine();
+      game.Kill();
+      return line;
     }
 
     /// <summary>
