@@ -122,7 +122,8 @@ namespace sm64pcBuilder2.Modules
 					// Sends a request first to learn the final URL after any HTTP redirects, then
 					// downloads from that address. The 10000 passed next is the timeout in
 					// milliseconds.
-					Uri redirectedSource = new Uri(((HttpWebRequest)WebRequest.Create(source)).GetResponse().ResponseUri.AbsoluteUri);
+					Uri redirectedSource;
+					using (var response = ((HttpWebRequest)WebRequest.Create(source)).GetResponse()) redirectedSource = new Uri(response.ResponseUri.AbsoluteUri);
 					My.MyProject.Computer.Network.DownloadFile(redirectedSource, destination, null, true, 10000, overwrite);
 				}
 				catch (Exception ex)

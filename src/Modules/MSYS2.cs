@@ -33,10 +33,13 @@ namespace sm64pcBuilder2.Modules
         return false;
       if (task == N.Action.Compile && !CheckROM())
         return false;
+      var mods = task == N.Action.Compile ? Mods() : new List<string>();
+      if (mods == null)
+        return false;
 
       var script = new List<string> { "set -e" };
       script.AddRange(Dependencies());
-      script.AddRange(Commands(task, msysForceUpdate));
+      script.AddRange(Commands(task, msysForceUpdate, mods));
 
       bool ok = Run(task, script);
       if (ok && task == N.Action.UpdateMSYS2)
@@ -61,7 +64,7 @@ namespace sm64pcBuilder2.Modules
         yield return "pacman -S --noconfirm " + (reinstall ? "" : "--needed ") + string.Join(" ", missing);
     }
 
-    private static IEnumerable<string> Commands(N.Action task, bool msysForceUpdate)
+    private static IEnumerable<string> Commands(N.Action task, bool msysForceUpdate, List<string> mods)
     {
       string repo = Bash(FS.CombinePath(G.Dir.Repos, G.Repo.Dir));
       string build = Utils.GetBuildPath(true).Replace('\\', '/');
@@ -117,6 +120,8 @@ namespace sm64pcBuilder2.Modules
           if (G.Other.UpdateRepo == "UPDATEREPO")
             yield return "git pull";
           yield return "cp " + Q(Bash(ROM())) + " " + Q(FS.Path.GetFileName(ROM()));
+          foreach (var line in mods)
+            yield return line;
           yield return "make " + string.Join(" ", new[] { G.Build.Speed, G.Build.Version, G.Repo.RenderAPI }.Concat(G.Build.Options).Where(o => !string.IsNullOrEmpty(o)).Select(Q));
           break;
 
@@ -148,6 +153,55 @@ namespace sm64pcBuilder2.Modules
       yield return "git clone " + (G.Other.ShallowRepo == "SHALLOWREPO" ? "--depth 1 " : "") + "--branch " + Q(b.Branch) + " " + Q(Settings.Default.gitHost.TrimEnd('/') + "/" + b.Root + "/" + b.Repo + ".git") + " " + Q(G.Repo.Dir);
       if (G.Other.StoreGHCreds == "STOREGHCREDSPERREPO")
         yield return "git -C " + Q(G.Repo.Dir) + " config credential.helper store";
+    }
+
+    /// <summary>
+    /// Fetches once each mod chosen on the mod pages and gives the commands that put them in the
+    /// repo: Restore Actors first, then the conversion, models and levels unpacked, then the
+    /// patches applied and marked installed. Null when a download failed.
+    /// </summary>
+    private static List<string> Mods()
+    {
+      var lines = new List<string> { "mkdir -p enhancements" };
+      if (G.Other.RestoreActors == "RESTOREACTORS")
+        lines.Add("git checkout HEAD -- actors && git clean -fdq -- actors");
+      var archives = new[] { G.Dir.Conversions }.Select(d => (d, "conversions", G.Other.Conversion))
+        .Concat(new[] { G.Model.Pack, G.Model.Mario, G.Model.Peach, G.Model.Luigi, G.Model.Wario }.Concat(G.Model.Other).Select(m => (G.Dir.Models, "models", m)))
+        .Concat(G.Other.LevelList.Select(l => (G.Dir.Levels, "levels", l)));
+      foreach (var (dir, kind, id) in archives.Where(a => !string.IsNullOrEmpty(a.Item3)))
+      {
+        string zip = Fetch(dir, kind + "/" + id + ".zip", id + ".zip");
+        if (zip == null)
+          return null;
+        lines.Add("python3 -m zipfile -e " + Q(Bash(zip)) + " .");
+      }
+      var patches = My.MyProject.Forms.Sm64pcBuilder2.LvPatches.CheckedItems.Cast<ListViewItem>()
+        .Select(item => G.BuildBases.SelectMany(b => b.Patches).First(p => p[0] == item.Text && p[1] == item.SubItems[1].Text && p[2] == item.SubItems[2].Text))
+        .Select(p => (PatchName(p[0]), p.Length > 4 ? p[4] : PatchName(p[0]))).ToList();
+      if (G.Other.Texture == "BETAHUD")
+        patches.Add(("Beta_HUD", "beta_hud"));
+      foreach (var (name, onServer) in patches.Distinct())
+      {
+        string file = Fetch(G.Dir.Patches, "patches/" + onServer + ".patch", name + ".patch");
+        if (file == null)
+          return null;
+        lines.Add(Apply(file, name + ".patch_installed"));
+      }
+      if (G.Patch.Custom != "NOCUSTOMPATCHES")
+        foreach (var name in G.Patch.Custom.Split(':'))
+          lines.Add(Apply(FS.CombinePath(G.Dir.CustomPatches, name + ".patch"), name + ".patch_custom_installed"));
+      return lines;
+    }
+
+    private static string Apply(string patch, string marker) => "if [ ! -f " + Q("enhancements/" + marker) + " ]; then git apply --whitespace=nowarn " + Q(Bash(patch)) + "; cp " + Q(Bash(patch)) + " " + Q("enhancements/" + marker) + "; fi";
+
+    /// <summary>
+    /// A file of the download server, kept in the folder once fetched; null when it can't be had.
+    /// </summary>
+    private static string Fetch(string dir, string onServer, string fileName)
+    {
+      string local = FS.CombinePath(dir, fileName);
+      return FS.File.Exists(local) || FS.Directory.Create(dir) && FS.File.Download(Settings.Default.downloadHost.TrimEnd('/') + "/" + onServer, local, fileName, false) ? local : null;
     }
 
     private static string ROM() => FS.CombinePath(G.Dir.ROMs, "baserom." + G.Repo.Version + ".z64");

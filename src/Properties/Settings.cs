@@ -39,6 +39,17 @@ namespace sm64pcBuilder2.Properties
       set => this["gitHost"] = value;
     }
 
+    /// <summary>
+    /// Where the mods are downloaded from.
+    /// </summary>
+    [UserScopedSetting]
+    [DefaultSettingValue("https://downloads.example/builder2")]
+    public string downloadHost
+    {
+      get => (string)this["downloadHost"];
+      set => this["downloadHost"] = value;
+    }
+
     [UserScopedSetting]
     [DefaultSettingValue("main")]
     public string branchMoon64

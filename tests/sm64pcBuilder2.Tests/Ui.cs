@@ -13,8 +13,8 @@ namespace sm64pcBuilder2.Tests
 {
   /// <summary>
   /// Runs the tests' steps on one UI thread, as the program does, with its own folders, and
-  /// answers the dialogs the program opens: the next queued answer, else OK for a message box
-  /// and Cancel for any other dialog. The message boxes' texts are kept in Messages.
+  /// answers the dialogs the program opens: the next queued answer, else OK for a message box,
+  /// Do Nothing for the compile dialog and Cancel for any other dialog. The message boxes' texts are kept in Messages.
   /// </summary>
   internal static class Ui
   {
@@ -46,6 +46,17 @@ namespace sm64pcBuilder2.Tests
       typeof(Globals.Main.G.Path).GetField("Desktop").SetValue(null, Directory.CreateDirectory(Path.Combine(Root, "Desktop")).FullName);
       Sh(stubs, "./githost " + Path.Combine(Root, "githost") + " > /dev/null");
       Properties.Settings.Default.gitHost = "file://" + Path.Combine(Root, "githost");
+      // The mod download server's stand-in, on this machine for the tests' run.
+      Sh(stubs, "./modserver " + Path.Combine(Root, "mods") + " > /dev/null");
+      var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+      probe.Start();
+      int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
+      probe.Stop();
+      var server = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("/bin/bash", "-c \"exec python3 -m http.server " + port + " --bind 127.0.0.1 --directory '" + Path.Combine(Root, "mods") + "' > /dev/null 2>&1\"") { UseShellExecute = false });
+      AppDomain.CurrentDomain.ProcessExit += (_, _) => server.Kill();
+      Properties.Settings.Default.downloadHost = "http://127.0.0.1:" + port;
+      for (int i = 0; i < 100; i++)
+        try { new System.Net.Sockets.TcpClient("127.0.0.1", port).Close(); break; } catch { Thread.Sleep(100); }
       Properties.Settings.Default.msys2Dir = Msys2 = Path.Combine(stubs, "msys64");
       Properties.Settings.Default.Save();
       var ready = new ManualResetEventSlim();
@@ -77,6 +88,8 @@ namespace sm64pcBuilder2.Tests
           Messages.Add(form.Text + ": " + form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(form));
         if (Answers.Count > 0)
           Answers.Dequeue()(form);
+        else if (form is Forms.CompileMsgBox compile)
+          compile.BtnDoNothing.PerformClick();
         else
           form.DialogResult = isMessage ? DialogResult.OK : DialogResult.Cancel;
       }

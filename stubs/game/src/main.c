@@ -8,7 +8,7 @@
 #endif
 
 static const char *patches[] = {
-    /* patches */
+#include "patches.inc"
     0
 };
 

@@ -13,7 +13,7 @@ using System.Reflection;
 [assembly: System.Reflection.AssemblyCompanyAttribute("WScriptShell")]
 [assembly: System.Reflection.AssemblyConfigurationAttribute("Debug")]
 [assembly: System.Reflection.AssemblyFileVersionAttribute("1.0.0.0")]
-[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+f22f51d58a075ae5993eb6da522aaec97f41570d")]
+[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+8c6bdbfe53ec6cc96b98c92a6987eddc77fb2bfa")]
 [assembly: System.Reflection.AssemblyProductAttribute("WScriptShell")]
 [assembly: System.Reflection.AssemblyTitleAttribute("WScriptShell")]
 [assembly: System.Reflection.AssemblyVersionAttribute("1.0.0.0")]
