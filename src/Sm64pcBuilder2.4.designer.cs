@@ -479,7 +479,7 @@ public partial class Sm64pcBuilder2 : Form
         if ((Globals.Main.G.Repo.Name ?? "") != (BuildBases.B.sm64plus.master().Repo ?? "") && !Utils.RepoDirExists())
         {
             var downloadMsgBox = new DownloadMsgBox();
-            downloadMsgBox.Open(Enums.N.DownloadMode.Repo, $"install the \"{LbTextures.SelectedItem}\" texture pack");
+            downloadMsgBox.Open(Enums.N.DownloadMode.Textures, $"install the \"{LbTextures.SelectedItem}\" texture pack");
             return;
         }
 

@@ -14,7 +14,7 @@ namespace sm64pcBuilder2.Globals
 
       public enum CodeType { Blooper, Correct }
 
-      public enum DownloadMode { Repo, Textures, DynOS, CompleteSave }
+      public enum DownloadMode { Textures, DynOS, CompleteSave }
 
       public enum MSYSChangeMode { Startup, Prompt, Forced }
 

@@ -33,7 +33,17 @@ namespace sm64pcBuilder2.Modules
         return false;
       if (task == N.Action.Compile && !CheckROM())
         return false;
-      var mods = task == N.Action.Compile ? Mods() : new List<string>();
+      var mods = task switch
+      {
+        N.Action.Compile => Mods(),
+        N.Action.InstallTextures => Textures(),
+        N.Action.UninstallTextures => UninstalledTextures(),
+        N.Action.InstallCustomTexturesSounds => CustomTexturesSounds(),
+        N.Action.DynOSPacks => DynOSPacks(),
+        N.Action.ReShade => ReShade(),
+        N.Action.CompleteSave => CompleteSave(),
+        _ => new List<string>(),
+      };
       if (mods == null)
         return false;
 
@@ -103,6 +113,7 @@ namespace sm64pcBuilder2.Modules
             yield return line;
           break;
 
+        case N.Action.InstallTextures or N.Action.UninstallTextures or N.Action.InstallCustomTexturesSounds or N.Action.DynOSPacks or N.Action.ReShade or N.Action.CompleteSave:
         case N.Action.Compile:
           yield return "mkdir -p " + Q(Bash(G.Dir.Repos)) + " && cd " + Q(Bash(G.Dir.Repos));
           if (G.Other.Clear == "RMANDCLONE")
@@ -112,6 +123,12 @@ namespace sm64pcBuilder2.Modules
             yield return "  " + line;
           yield return "fi";
           yield return "cd " + Q(repo);
+          if (task != N.Action.Compile)
+          {
+            foreach (var line in mods)
+              yield return line;
+            break;
+          }
           if (G.Other.Clear == "RESETANDCLEAN")
           {
             yield return "git reset --hard HEAD";
@@ -191,6 +208,94 @@ namespace sm64pcBuilder2.Modules
         foreach (var name in G.Patch.Custom.Split(':'))
           lines.Add(Apply(FS.CombinePath(G.Dir.CustomPatches, name + ".patch"), name + ".patch_custom_installed"));
       return lines;
+    }
+
+    private static bool IsMoon64 => G.Repo.Name == "Moon64-" + G.Repo.Branch;
+
+    /// <summary>
+    /// The chosen texture pack (and its sounds) into the build: a zip in the external data
+    /// folder, unpacked into its own folder on Moon64, and unpacked into the build on sm64plus.
+    /// Update fetches it again.
+    /// </summary>
+    private static List<string> Textures()
+    {
+      string cache = IsMoon64 ? FS.CombinePath(G.Dir.TexturePack, "moon64") : G.Dir.TexturePack;
+      string ext = Bash(Utils.GetExtDir());
+      var lines = new List<string> { "mkdir -p " + Q(ext) };
+      foreach (var archive in new[] { G.Resource.TextureArchive, G.Resource.SoundArchive }.Where(a => a != null && !a.StartsWith("NO")))
+      {
+        if (My.MyProject.Forms.Sm64pcBuilder2.BtnTexturesInstallUpdate.Text == "Update")
+          FS.File.Delete(FS.CombinePath(cache, archive + ".zip"));
+        string zip = Fetch(cache, "textures/" + archive + ".zip", archive + ".zip");
+        if (zip == null)
+          return null;
+        lines.Add(IsMoon64 ? "mkdir -p " + Q(ext + "/" + archive) + " && python3 -m zipfile -e " + Q(Bash(zip)) + " " + Q(ext + "/" + archive) : "cp " + Q(Bash(zip)) + " " + Q(ext + "/" + archive + ".zip"));
+        if (G.Repo.Name == "sm64plus")
+          lines.Add("python3 -m zipfile -e " + Q(Bash(zip)) + " " + Q(Bash(Utils.GetBuildPath())));
+      }
+      return lines;
+    }
+
+    /// <summary>
+    /// On sm64plus, takes out of the build the files of every cached pack no longer installed.
+    /// </summary>
+    private static List<string> UninstalledTextures() => FS.Directory.GetFiles(G.Dir.TexturePack, "*.zip")
+      .Where(zip => !FS.File.Exists(FS.CombinePath(Utils.GetExtDir(), FS.Path.GetFileName(zip))))
+      .Select(zip => "(cd " + Q(Bash(Utils.GetBuildPath())) + " && python3 -c " + Q("import os, sys, zipfile; [os.remove(n) for n in zipfile.ZipFile(sys.argv[1]).namelist() if os.path.isfile(n)]") + " " + Q(Bash(zip)) + ")").ToList();
+
+    /// <summary>
+    /// The custom zip the click handler copied: unpacked in its folder on Moon64 (a .bit stays as
+    /// it is), and into the build on sm64plus.
+    /// </summary>
+    private static List<string> CustomTexturesSounds()
+    {
+      string file = G.Resource.CustomTexturesSounds;
+      if (!file.EndsWith(".zip"))
+        return new List<string>();
+      string into = IsMoon64 ? Bash(Utils.GetExtDir()) + "/" + G.Resource.CustomTexturesSoundsDirName : Bash(Utils.GetBuildPath());
+      return new List<string> { "mkdir -p " + Q(into) + " && python3 -m zipfile -e " + Q(Bash(file)) + " " + Q(into) };
+    }
+
+    // The model and conversion ids that come as DynOS packs.
+    private static readonly string[] DynOSModels = { "RENDER96P", "ATM64", "SMOOTHIO64", "VANILLA96", "ATM64MARIO", "HATSUNEMAIKU", "RENDER96MARIO", "SMOOTHIO64MARIO", "VANILLA96MARIO", "RENDER96PEACH", "ATM64LUIGI", "RENDER96LUIGI", "VANILLA96LUIGI", "ATM64WARIO", "RENDER96WARIO", "VANILLA96WARIO" };
+
+    /// <summary>
+    /// The DynOS packs of the checked models, unpacked into the build's dynos\packs.
+    /// </summary>
+    private static List<string> DynOSPacks()
+    {
+      string packs = Bash(Utils.GetBuildPath()) + "/dynos/packs";
+      var lines = new List<string> { "mkdir -p " + Q(packs) };
+      foreach (var id in new[] { G.Other.Conversion, G.Model.Pack, G.Model.Mario, G.Model.Peach, G.Model.Luigi, G.Model.Wario }.Where(DynOSModels.Contains).Distinct())
+      {
+        string zip = Fetch(G.Dir.Models, "dynos/" + id + ".zip", id + "_DynOS.zip");
+        if (zip == null)
+          return null;
+        lines.Add("python3 -m zipfile -e " + Q(Bash(zip)) + " " + Q(packs));
+      }
+      return lines;
+    }
+
+    /// <summary>
+    /// ReShade's installer to the desktop, then started.
+    /// </summary>
+    private static List<string> ReShade()
+    {
+      string installer = G.Other.ReShade == "RESHADE" ? Fetch(G.Path.Desktop, "reshade/ReShade_Setup.exe", "ReShade_Setup.exe") : null;
+      return installer == null ? null : new List<string> { "chmod +x " + Q(Bash(installer)), "(" + Q(Bash(installer)) + " &)" };
+    }
+
+    /// <summary>
+    /// The Complete Save that fits the build: Render96's or the plain one, as a text save when
+    /// Text Saves is chosen, into the game's save file beside its exe.
+    /// </summary>
+    private static List<string> CompleteSave()
+    {
+      bool render96 = G.Other.Conversion == "RENDER96P" || G.Model.Pack == "RENDER96P" || Utils.RepoDirContains("\\actors\\capswitch\\fly.rgba32.png");
+      bool text = G.Build.Options.Contains("TEXTSAVES=1");
+      string name = (render96 ? "render96" : "vanilla") + (text ? "_text.sav" : ".bin");
+      string save = G.Other.CompleteSave == "COMPLETESAVE" ? Fetch(FS.CombinePath(G.Dir.Assets, "saves"), "saves/" + name, name) : null;
+      return save == null ? null : new List<string> { "mkdir -p " + Q(Bash(Utils.GetBuildPath())), "cp " + Q(Bash(save)) + " " + Q(Bash(Utils.GetBuildPath()) + "/sm64_save_file" + (text ? ".sav" : ".bin")) };
     }
 
     private static string Apply(string patch, string marker) => "if [ ! -f " + Q("enhancements/" + marker) + " ]; then git apply --whitespace=nowarn " + Q(Bash(patch)) + "; cp " + Q(Bash(patch)) + " " + Q("enhancements/" + marker) + "; fi";

@@ -1,6 +1,5 @@
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using sm64pcBuilder2.Globals;
 using sm64pcBuilder2.Modules;
@@ -21,13 +20,7 @@ namespace sm64pcBuilder2.Tests
 
     private static void AddCustom(Sm64pcBuilder2 form, string file)
     {
-      Ui.Answers.Enqueue(dialog =>
-      {
-        var flags = BindingFlags.NonPublic | BindingFlags.Instance;
-        var owner = dialog.GetType().GetField("owner", flags).GetValue(dialog);
-        ((Control)typeof(FileDialog).GetField("fileNameComboBox", flags).GetValue(owner)).Text = file;
-        ((Button)typeof(FileDialog).GetField("openSaveButton", flags).GetValue(owner)).PerformClick();
-      });
+      Ui.PickFile(file);
       form.BtnPatches.PerformClick();
       form.BtnCustomPatchesAdd.PerformClick();
     }

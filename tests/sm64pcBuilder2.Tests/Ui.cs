@@ -126,6 +126,17 @@ namespace sm64pcBuilder2.Tests
     }
 
     /// <summary>
+    /// Answers the next dialog, a file dialog, with the file, as a user picks it.
+    /// </summary>
+    public static void PickFile(string file) => Answers.Enqueue(dialog =>
+    {
+      var flags = BindingFlags.NonPublic | BindingFlags.Instance;
+      var owner = dialog.GetType().GetField("owner", flags).GetValue(dialog);
+      ((Control)typeof(FileDialog).GetField("fileNameComboBox", flags).GetValue(owner)).Text = file;
+      ((Button)typeof(FileDialog).GetField("openSaveButton", flags).GetValue(owner)).PerformClick();
+    });
+
+    /// <summary>
     /// Runs a shell command for a test's setup, in the folder given.
     /// </summary>
     public static void Sh(string dir, string command)

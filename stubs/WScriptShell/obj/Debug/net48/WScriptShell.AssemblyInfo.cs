@@ -13,7 +13,7 @@ using System.Reflection;
 [assembly: System.Reflection.AssemblyCompanyAttribute("WScriptShell")]
 [assembly: System.Reflection.AssemblyConfigurationAttribute("Debug")]
 [assembly: System.Reflection.AssemblyFileVersionAttribute("1.0.0.0")]
-[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+8c6bdbfe53ec6cc96b98c92a6987eddc77fb2bfa")]
+[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+94e38fbb091478152ead7bafc186d597b2a90555")]
 [assembly: System.Reflection.AssemblyProductAttribute("WScriptShell")]
 [assembly: System.Reflection.AssemblyTitleAttribute("WScriptShell")]
 [assembly: System.Reflection.AssemblyVersionAttribute("1.0.0.0")]
