@@ -431,9 +431,11 @@ namespace sm64pcBuilder2
             string message = "Builder2's configuration will be reset and then the app will be restarted." + Environment.NewLine + Environment.NewLine + "Click OK to restart";
             try
             {
-                if (!FS.File.Delete(System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Configuration.ConfigurationUserLevel.PerUserRoamingAndLocal).FilePath, N.ExceptionMode.Silent))
+                // The broken file names itself; Mono's OpenExeConfiguration names another one.
+                string config = (ex as System.Configuration.ConfigurationErrorsException)?.Filename ?? System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Configuration.ConfigurationUserLevel.PerUserRoamingAndLocal).FilePath;
+                if (!FS.File.Delete(config, N.ExceptionMode.Silent))
                 {
-                    message = "- Click OK to exit" + Environment.NewLine + Environment.NewLine + "- Delete the following file:" + Environment.NewLine + "\"" + System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Configuration.ConfigurationUserLevel.PerUserRoamingAndLocal).FilePath.Replace(Environment.UserName, Main.G.Path.UserNameCensored) + "\"" + Environment.NewLine + Environment.NewLine + "- Launch Builder2 again:" + Environment.NewLine + "\"" + Main.G.Path.AppShort + FS.Path.DirectorySeparatorChar() + Main.G.Path.AppExe + "\"";
+                    message = "- Click OK to exit" + Environment.NewLine + Environment.NewLine + "- Delete the following file:" + Environment.NewLine + "\"" + config.Replace(Environment.UserName, Main.G.Path.UserNameCensored) + "\"" + Environment.NewLine + Environment.NewLine + "- Launch Builder2 again:" + Environment.NewLine + "\"" + Main.G.Path.AppShort + FS.Path.DirectorySeparatorChar() + Main.G.Path.AppExe + "\"";
                     restart = false;
                 }
             }

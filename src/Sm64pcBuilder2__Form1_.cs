@@ -312,7 +312,7 @@ namespace sm64pcBuilder2
 						// The build path is read again because the build may have changed it since
 						// the read before the build.
 						buildPath = Utils.GetBuildPath(isRawBuildPath: false);
-						Process.Start(buildPath);
+						Process.Start("explorer.exe", buildPath);
 					}
 					if (Settings.Default.autoLaunch)
 					{

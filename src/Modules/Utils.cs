@@ -15,7 +15,6 @@ namespace sm64pcBuilder2.Modules
   internal static class Utils
   {
     private const long MinFreeSpace = 5L * 1024 * 1024 * 1024;
-    private const string InviteUrl = "https://invite.example/pcportcentral";
 
     // Startup
 
@@ -288,7 +287,7 @@ namespace sm64pcBuilder2.Modules
 
     // Invite and the like
 
-    public static void Sm64pcPortCentralInvite(N.SM64PCPC channel) => Process.Start(InviteUrl + "#" + (channel == N.SM64PCPC.HelpDesk ? "help-desk" : "rules"));
+    public static void Sm64pcPortCentralInvite(N.SM64PCPC channel) => Process.Start(channel == N.SM64PCPC.HelpDesk ? "https://invite.example/pcportcentral#help-desk" : "https://invite.example/pcportcentral#rules");
 
     /// <summary>
     /// Counts a good build in the saved secret, as installDate ticks, so that the Builder64 link

@@ -372,9 +372,9 @@ namespace sm64pcBuilder2.Properties
 
     [UserScopedSetting]
     [DefaultSettingValue("0")]
-    public long secret
+    public double secret
     {
-      get => (long)this["secret"];
+      get => (double)this["secret"];
       set => this["secret"] = value;
     }
 

@@ -22,6 +22,7 @@ namespace sm64pcBuilder2.Tests
     public static readonly List<string> Messages = new();
     public static readonly Queue<Action<Form>> Answers = new();
     public static readonly string Msys2;
+    public static readonly string Server;
     private static readonly Form host;
 
     static Ui()
@@ -29,7 +30,8 @@ namespace sm64pcBuilder2.Tests
       foreach (var name in new[] { "PROGRAMDATA", "TEMP", "LOCALAPPDATA", "XDG_DATA_HOME", "HOME" })
         Environment.SetEnvironmentVariable(name, Directory.CreateDirectory(Path.Combine(Root, name)).FullName);
       string stubs = Path.GetFullPath(Path.Combine(AppContext.BaseDirectory, "..", "..", "..", "..", "..", "stubs"));
-      Environment.SetEnvironmentVariable("PATH", Path.Combine(stubs, "bin") + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
+      Sh(stubs, "./browser --links " + Path.Combine(Root, "browser-links"));
+      Environment.SetEnvironmentVariable("PATH", Path.Combine(stubs, "bin") + Path.PathSeparator + Path.Combine(Root, "browser-links") + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
       Environment.SetEnvironmentVariable("STUB_LOG", Path.Combine(Root, "stubs.log"));
       // The program's folders go beside its exe: here, a folder of the tests' own.
       string app = Directory.CreateDirectory(Path.Combine(Root, "app")).FullName;
@@ -54,7 +56,7 @@ namespace sm64pcBuilder2.Tests
       probe.Stop();
       var server = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("/bin/bash", "-c \"exec python3 -m http.server " + port + " --bind 127.0.0.1 --directory '" + Path.Combine(Root, "mods") + "' > /dev/null 2>&1\"") { UseShellExecute = false });
       AppDomain.CurrentDomain.ProcessExit += (_, _) => server.Kill();
-      Properties.Settings.Default.downloadHost = "http://127.0.0.1:" + port;
+      Properties.Settings.Default.downloadHost = Server = "http://127.0.0.1:" + port;
       for (int i = 0; i < 100; i++)
         try { new System.Net.Sockets.TcpClient("127.0.0.1", port).Close(); break; } catch { Thread.Sleep(100); }
       Properties.Settings.Default.msys2Dir = Msys2 = Path.Combine(stubs, "msys64");
@@ -205,6 +207,11 @@ namespace sm64pcBuilder2.Tests
         Thread.Sleep(50);
       return File.Exists(log) ? File.ReadAllText(log) : "";
     }
+
+    /// <summary>
+    /// Calls one of the form's own handlers or steps, as its event or caller does.
+    /// </summary>
+    public static object Call(object target, string name, params object[] args) => target.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static).Invoke(target, args);
 
     public static string[] Items(ListBox lb) => lb.Items.Cast<object>().Select(x => x.ToString()).ToArray();
 
