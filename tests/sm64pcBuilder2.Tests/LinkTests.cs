@@ -32,6 +32,26 @@ namespace sm64pcBuilder2.Tests
     }
 
     [Fact]
+    public void AboutChangeLogAndConsoleOpen()
+    {
+      var form = Ui.Main;
+      Ui.Do(() =>
+      {
+        var texts = new System.Collections.Generic.List<string>();
+        for (int i = 0; i < 3; i++)
+          Ui.Answers.Enqueue(dialog => { texts.Add(dialog.Text + ": " + string.Concat(dialog.Controls.OfType<RichTextBox>().Select(r => r.Text))); dialog.Close(); });
+        Ui.Call(form, "LnkAbout_LinkClicked", form.LnkAbout, null);
+        form.LblBuilder2Version.Text = G.Builder2Version;
+        Ui.Call(form, "LblBuilder2Version_Click", form.LblBuilder2Version, EventArgs.Empty);
+        var key = new Message();
+        Ui.Call(form, "ProcessCmdKey", key, Keys.Oemtilde);
+        Assert.StartsWith("sm64pcBuilder2 - " + G.Builder2Version + " - About: sm64pcBuilder2", texts[0]);
+        Assert.StartsWith("sm64pcBuilder2 - " + G.Builder2Version + " - ChangeLog: ChangeLog", texts[1]);
+        Assert.StartsWith("sm64pcBuilder2 - " + G.Builder2Version + " - Console", texts[2]);
+      });
+    }
+
+    [Fact]
     public void OpenFolderAfterABuildShowsTheBuildFolder()
     {
       Ui.Download("sm64ex", "nightly");
