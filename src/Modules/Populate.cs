@@ -131,6 +131,14 @@ namespace sm64pcBuilder2.Modules
             // Reset the chosen renderer because the renderer list is about to be rebuilt.
             Globals.Main.G.Repo.RenderAPI = "";
             MyProject.Forms.Sm64pcBuilder2.LbRenderAPI.Items.AddRange(baseRepo.Single().Renderers);
+            // DirectX 12 needs Windows 10 or later. It is removed, and the list sorted, before the
+            // preselection: a preselected DirectX 12 then selects nothing, and the choice stays on
+            // its item under Mono too, which keeps the selected index when a list changes.
+            if (!Utils.IsWindows10Plus() && MyProject.Forms.Sm64pcBuilder2.LbRenderAPI.Items.Contains(Globals.BuildBases.C.Renderer.DirectX12))
+            {
+                MyProject.Forms.Sm64pcBuilder2.LbRenderAPI.Items.Remove(Globals.BuildBases.C.Renderer.DirectX12);
+            }
+            MyProject.Forms.Sm64pcBuilder2.LbRenderAPI.Sorted = true;
             string rendererRepoName = Globals.Main.G.Repo.Name ?? "";
             // Moon64 and Saturn always start on OpenGL. sm64plus gets no preselected renderer.
             if (!(rendererRepoName == Globals.BuildBases.B.Moon64.main().Repo + "-" + Globals.Main.G.Repo.Branch) && !(rendererRepoName == Globals.BuildBases.B.Saturn.legacy().Repo + "-" + Globals.Main.G.Repo.Branch))
@@ -170,13 +178,6 @@ namespace sm64pcBuilder2.Modules
             {
                 MyProject.Forms.Sm64pcBuilder2.LbRenderAPI.SelectedItem = Globals.BuildBases.C.Renderer.OpenGL;
             }
-            // DirectX 12 needs Windows 10 or later. This check runs after the preselection, so a
-            // preselected DirectX 12 is removed together with its item.
-            if (!Utils.IsWindows10Plus() && MyProject.Forms.Sm64pcBuilder2.LbRenderAPI.Items.Contains(Globals.BuildBases.C.Renderer.DirectX12))
-            {
-                MyProject.Forms.Sm64pcBuilder2.LbRenderAPI.Items.Remove(Globals.BuildBases.C.Renderer.DirectX12);
-            }
-            MyProject.Forms.Sm64pcBuilder2.LbRenderAPI.Sorted = true;
             // Copies the selected options out before Items.Clear() empties the selection, so they
             // can be reselected once the list has the new base's options.
             string[] selectedOptions = new string[MyProject.Forms.Sm64pcBuilder2.LbBuild.SelectedItems.Count];

@@ -35,7 +35,10 @@ namespace sm64pcBuilder2.Tests
         Assert.Equal(moon64.Patches.Select(x => x[0]).OrderBy(x => x), Ui.Texts(form.LvPatches).OrderBy(x => x));
         Assert.Equal(moon64.Textures.OrderBy(x => x), Ui.Items(form.LbTextures).OrderBy(x => x));
 
+        // As at a new start, where the render API list is not sorted yet.
+        form.LbRenderAPI.Sorted = false;
         form.LbRepo.SelectedItem = "sm64ex";
+        Assert.Equal(Settings.Default.renderApiOthers, form.LbRenderAPI.SelectedItem);
         form.LbVersion.SelectedItem = "European";
         form.LbRenderAPI.SelectedItem = "DirectX 11";
         Settings.Default.Save();
