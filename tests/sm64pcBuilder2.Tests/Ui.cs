@@ -54,8 +54,8 @@ namespace sm64pcBuilder2.Tests
       probe.Start();
       int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
       probe.Stop();
-      var server = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("/bin/bash", "-c \"exec python3 -m http.server " + port + " --bind 127.0.0.1 --directory '" + Path.Combine(Root, "mods") + "' > /dev/null 2>&1\"") { UseShellExecute = false });
-      AppDomain.CurrentDomain.ProcessExit += (_, _) => server.Kill();
+      // It ends, and the tests' folders go, when the test run's process ends.
+      System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("/bin/bash", "-c \"python3 -m http.server " + port + " --bind 127.0.0.1 --directory '" + Path.Combine(Root, "mods") + "' > /dev/null 2>&1 & while kill -0 " + System.Diagnostics.Process.GetCurrentProcess().Id + " 2>/dev/null; do sleep 1; done; kill $!; rm -rf '" + Root + "'\"") { UseShellExecute = false });
       Properties.Settings.Default.downloadHost = Server = "http://127.0.0.1:" + port;
       for (int i = 0; i < 100; i++)
         try { new System.Net.Sockets.TcpClient("127.0.0.1", port).Close(); break; } catch { Thread.Sleep(100); }
