@@ -49,7 +49,7 @@ namespace sm64pcBuilder2.Modules
 
       var script = new List<string> { "set -e" };
       script.AddRange(Dependencies());
-      script.AddRange(Commands(task, msysForceUpdate, mods));
+      script.AddRange(Commands(task, mods));
 
       bool ok = Run(task, script);
       if (ok && task == N.Action.UpdateMSYS2)
@@ -74,9 +74,12 @@ namespace sm64pcBuilder2.Modules
         yield return "pacman -S --noconfirm " + (reinstall ? "" : "--needed ") + string.Join(" ", missing);
     }
 
-    private static IEnumerable<string> Commands(N.Action task, bool msysForceUpdate, List<string> mods)
+    private static IEnumerable<string> Commands(N.Action task, List<string> mods)
     {
-      string repo = Bash(FS.CombinePath(G.Dir.Repos, G.Repo.Dir));
+      string repo = Bash(Utils.RepoDir());
+      string toRepos = "mkdir -p " + Q(Bash(G.Dir.Repos)) + " && cd " + Q(Bash(G.Dir.Repos));
+      // Back to the last commit, keeping what Kept lists.
+      string[] resetAndClean = { "git reset --hard HEAD", "git clean -xdf" + string.Concat(Kept.Select(k => " -e " + Q("**/" + k))) };
       string build = Utils.GetBuildPath(true).Replace('\\', '/');
       switch (task)
       {
@@ -89,8 +92,8 @@ namespace sm64pcBuilder2.Modules
 
         case N.Action.ClearRepo:
           yield return "cd " + Q(repo);
-          yield return "git reset --hard HEAD";
-          yield return "git clean -xdf" + string.Concat(Kept.Select(k => " -e " + Q("**/" + k)));
+          foreach (var line in resetAndClean)
+            yield return line;
           break;
 
         case N.Action.ClearBuild:
@@ -108,14 +111,14 @@ namespace sm64pcBuilder2.Modules
           break;
 
         case N.Action.DownloadSource:
-          yield return "mkdir -p " + Q(Bash(G.Dir.Repos)) + " && cd " + Q(Bash(G.Dir.Repos));
+          yield return toRepos;
           foreach (var line in Clone())
             yield return line;
           break;
 
         case N.Action.InstallTextures or N.Action.UninstallTextures or N.Action.InstallCustomTexturesSounds or N.Action.DynOSPacks or N.Action.ReShade or N.Action.CompleteSave:
         case N.Action.Compile:
-          yield return "mkdir -p " + Q(Bash(G.Dir.Repos)) + " && cd " + Q(Bash(G.Dir.Repos));
+          yield return toRepos;
           if (G.Other.Clear == "RMANDCLONE")
             yield return "rm -rf " + Q(G.Repo.Dir);
           yield return "if [ ! -d " + Q(G.Repo.Dir) + " ]; then";
@@ -130,10 +133,8 @@ namespace sm64pcBuilder2.Modules
             break;
           }
           if (G.Other.Clear == "RESETANDCLEAN")
-          {
-            yield return "git reset --hard HEAD";
-            yield return "git clean -xdf" + string.Concat(Kept.Select(k => " -e " + Q("**/" + k)));
-          }
+            foreach (var line in resetAndClean)
+              yield return line;
           if (G.Other.UpdateRepo == "UPDATEREPO")
             yield return "git pull";
           yield return "cp " + Q(Bash(ROM())) + " " + Q(FS.Path.GetFileName(ROM()));
@@ -190,7 +191,7 @@ namespace sm64pcBuilder2.Modules
         string zip = Fetch(dir, kind + "/" + id + ".zip", id + ".zip");
         if (zip == null)
           return null;
-        lines.Add("python3 -m zipfile -e " + Q(Bash(zip)) + " .");
+        lines.Add(Unzip(zip, "."));
       }
       var patches = My.MyProject.Forms.Sm64pcBuilder2.LvPatches.CheckedItems.Cast<ListViewItem>()
         .Select(item => G.BuildBases.SelectMany(b => b.Patches).First(p => p[0] == item.Text && p[1] == item.SubItems[1].Text && p[2] == item.SubItems[2].Text))
@@ -229,9 +230,9 @@ namespace sm64pcBuilder2.Modules
         string zip = Fetch(cache, "textures/" + archive + ".zip", archive + ".zip");
         if (zip == null)
           return null;
-        lines.Add(IsMoon64 ? "mkdir -p " + Q(ext + "/" + archive) + " && python3 -m zipfile -e " + Q(Bash(zip)) + " " + Q(ext + "/" + archive) : "cp " + Q(Bash(zip)) + " " + Q(ext + "/" + archive + ".zip"));
+        lines.Add(IsMoon64 ? Unzip(zip, ext + "/" + archive) : "cp " + Q(Bash(zip)) + " " + Q(ext + "/" + archive + ".zip"));
         if (G.Repo.Name == "sm64plus")
-          lines.Add("python3 -m zipfile -e " + Q(Bash(zip)) + " " + Q(Bash(Utils.GetBuildPath())));
+          lines.Add(Unzip(zip, Bash(Utils.GetBuildPath())));
       }
       return lines;
     }
@@ -253,7 +254,7 @@ namespace sm64pcBuilder2.Modules
       if (!file.EndsWith(".zip"))
         return new List<string>();
       string into = IsMoon64 ? Bash(Utils.GetExtDir()) + "/" + G.Resource.CustomTexturesSoundsDirName : Bash(Utils.GetBuildPath());
-      return new List<string> { "mkdir -p " + Q(into) + " && python3 -m zipfile -e " + Q(Bash(file)) + " " + Q(into) };
+      return new List<string> { Unzip(file, into) };
     }
 
     // The model and conversion ids that come as DynOS packs.
@@ -271,7 +272,7 @@ namespace sm64pcBuilder2.Modules
         string zip = Fetch(G.Dir.Models, "dynos/" + id + ".zip", id + "_DynOS.zip");
         if (zip == null)
           return null;
-        lines.Add("python3 -m zipfile -e " + Q(Bash(zip)) + " " + Q(packs));
+        lines.Add(Unzip(zip, packs));
       }
       return lines;
     }
@@ -297,6 +298,11 @@ namespace sm64pcBuilder2.Modules
       string save = G.Other.CompleteSave == "COMPLETESAVE" ? Fetch(FS.CombinePath(G.Dir.Assets, "saves"), "saves/" + name, name) : null;
       return save == null ? null : new List<string> { "mkdir -p " + Q(Bash(Utils.GetBuildPath())), "cp " + Q(Bash(save)) + " " + Q(Bash(Utils.GetBuildPath()) + "/sm64_save_file" + (text ? ".sav" : ".bin")) };
     }
+
+    /// <summary>
+    /// Unpacks a zip into a folder (a bash path), made first when missing.
+    /// </summary>
+    private static string Unzip(string zip, string into) => "mkdir -p " + Q(into) + " && python3 -m zipfile -e " + Q(Bash(zip)) + " " + Q(into);
 
     private static string Apply(string patch, string marker) => "if [ ! -f " + Q("enhancements/" + marker) + " ]; then git apply --whitespace=nowarn " + Q(Bash(patch)) + "; cp " + Q(Bash(patch)) + " " + Q("enhancements/" + marker) + "; fi";
 
@@ -353,7 +359,7 @@ namespace sm64pcBuilder2.Modules
     /// </summary>
     private static bool Run(N.Action task, List<string> script)
     {
-      string log = FS.CombinePath(G.Dir.Logs, "BuilderLog_" + DateTime.Now.ToString("yyyy-MM-dd_HH-mm-ss-fff") + ".txt");
+      string log = Utils.NewLogPath();
       string scriptFile = FS.CombinePath(Environment.GetEnvironmentVariable("TEMP"), "Builder2_" + task + ".sh");
       FS.Directory.Create(G.Dir.Logs);
       File.WriteAllText(scriptFile, string.Join("\n", script) + "\n");

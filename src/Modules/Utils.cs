@@ -106,10 +106,15 @@ namespace sm64pcBuilder2.Modules
 
     public static string GetResourceText(string fileName) => System.Text.Encoding.UTF8.GetString(GetResourceData(fileName));
 
+    /// <summary>
+    /// A new log's path: logs\BuilderLog_<date>_<time>.txt, the pattern the logs buttons look for.
+    /// </summary>
+    internal static string NewLogPath() => FS.CombinePath(G.Dir.Logs, "BuilderLog_" + DateTime.Now.ToString("yyyy-MM-dd_HH-mm-ss-fff") + ".txt");
+
     public static string WriteExceptionLog(string type, string message, string stackTrace)
     {
       FS.Directory.Create(G.Dir.Logs);
-      string log = FS.CombinePath(G.Dir.Logs, "BuilderLog_" + DateTime.Now.ToString("yyyy-MM-dd_HH-mm-ss-fff") + ".txt");
+      string log = NewLogPath();
       try
       {
         File.WriteAllText(log, "Builder2 " + G.Builder2Version + " (" + GetWindowsVersion() + ")" + Environment.NewLine + "Repo: " + G.Repo.Name + Environment.NewLine + Environment.NewLine + type + ": " + message + Environment.NewLine + stackTrace + Environment.NewLine);
@@ -120,7 +125,7 @@ namespace sm64pcBuilder2.Modules
 
     // Repo and build folders
 
-    private static string RepoDir() => FS.CombinePath(G.Dir.Repos, G.Repo.Dir);
+    internal static string RepoDir() => FS.CombinePath(G.Dir.Repos, G.Repo.Dir);
 
     public static bool RepoDirExists() => FS.Directory.Exists(RepoDir());
 
