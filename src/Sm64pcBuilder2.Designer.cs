@@ -57,7 +57,7 @@ namespace sm64pcBuilder2
             }
 
             if (updateCheckResult == MsgBoxResult.Yes)
-                CheckForUpdate("https://updates.example/builder2/downloads/updates.xml", 800, 600);
+                CheckForUpdate(P.Settings.Default.updateXml, 800, 600);
             Icon = UT.LoadAppIcon(0);
         }
 

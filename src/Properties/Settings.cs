@@ -50,6 +50,17 @@ namespace sm64pcBuilder2.Properties
       set => this["downloadHost"] = value;
     }
 
+    /// <summary>
+    /// The update XML that the update check at start reads.
+    /// </summary>
+    [UserScopedSetting]
+    [DefaultSettingValue("https://updates.example/builder2/downloads/updates.xml")]
+    public string updateXml
+    {
+      get => (string)this["updateXml"];
+      set => this["updateXml"] = value;
+    }
+
     [UserScopedSetting]
     [DefaultSettingValue("main")]
     public string branchMoon64

@@ -1,8 +1,8 @@
 // Stand-in for the AutoUpdater.NET library, which no registry serves here: only the members that
 // Builder2's CheckForUpdate reaches. Start reads the update XML (<item><version/><url/>
 // <changelog/></item>), compares its version with the running program's and, when it is newer,
-// offers the update in a window of UpdateFormSize; accepting downloads it into DownloadPath and
-// starts it.
+// offers the update in a window of UpdateFormSize; accepting downloads it (its url may be relative
+// to the XML's) into DownloadPath and starts it.
 using System;
 using System.Diagnostics;
 using System.Drawing;
@@ -45,7 +45,7 @@ namespace AutoUpdaterDotNET
       var installed = myAssembly.GetName().Version;
       if (available <= installed)
         return;
-      string url = (string)item.Element("url");
+      var url = new Uri(new Uri(appCast), (string)item.Element("url"));
       var offer = new Form { Text = "Update Available", ClientSize = UpdateFormSize, StartPosition = FormStartPosition.CenterScreen };
       var text = new TextBox { Dock = DockStyle.Fill, Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Vertical };
       text.Text = myAssembly.GetName().Name + " " + available + " is available (you have " + installed + ")." + Environment.NewLine + Environment.NewLine + ((string)item.Element("changelog") ?? "");
@@ -55,9 +55,12 @@ namespace AutoUpdaterDotNET
       if (offer.ShowDialog() != DialogResult.Yes)
         return;
       Directory.CreateDirectory(DownloadPath);
-      string file = Path.Combine(DownloadPath, Path.GetFileName(new Uri(url).LocalPath));
+      string file = Path.Combine(DownloadPath, Path.GetFileName(url.LocalPath));
       using (var client = new WebClient())
         client.DownloadFile(url, file);
+      // A downloaded file is not executable on this machine until it is marked so.
+      if (Environment.OSVersion.Platform == PlatformID.Unix)
+        Process.Start("chmod", "+x \"" + file + "\"").WaitForExit();
       Process.Start(file);
     }
   }

@@ -68,18 +68,20 @@ namespace sm64pcBuilder2.Tests
     [Theory]
     [InlineData("99.0.0.0", true)]
     [InlineData("0.1.0.0", false)]
-    public void TheUpdateCheckOffersOnlyANewerVersion(string version, bool offered)
+    public void TheUpdateCheckAtStartOffersOnlyANewerVersion(string version, bool offered)
     {
-      var form = Ui.Main;
-      File.WriteAllText(Path.Combine(Ui.Root, "mods", "update-" + version + ".xml"), "<item><version>" + version + "</version><url>" + Ui.Server + "/reshade/ReShade_Setup.exe</url></item>");
+      File.WriteAllText(Path.Combine(Ui.Root, "mods", "update-" + version + ".xml"), "<item><version>" + version + "</version><url>update/Builder2_Update.exe</url></item>");
+      Settings.Default.updateXml = Ui.Server + "/update-" + version + ".xml";
       Ui.Do(() =>
       {
         string offer = null;
-        Ui.Answers.Enqueue(dialog => { offer = dialog.Controls.OfType<TextBox>().Single().Text; dialog.DialogResult = DialogResult.No; });
-        Ui.Call(form, "CheckForUpdate", Ui.Server + "/update-" + version + ".xml", 800, 600);
+        Ui.Answers.Enqueue(dialog => { offer = dialog.Controls.OfType<TextBox>().Single().Text; dialog.DialogResult = DialogResult.Yes; });
+        new Sm64pcBuilder2().Dispose();
         Assert.Equal(offered, offer != null && offer.Contains(version));
         Ui.Answers.Clear();
       });
+      if (offered)
+        Assert.Contains("Builder2 update (stand-in) started", Ui.StubLog("Builder2 update"));
     }
 
     [Fact]
