@@ -191,7 +191,7 @@ public partial class Sm64pcBuilder2 : Form
             FS.File.Delete(i, Enums.N.ExceptionMode.NoExit);
 
         LbCustomPatchesRefresh();
-        SetupPatchesVisibility();
+        LbCustomPatches_SelectedIndexChanged(LbCustomPatches, EventArgs.Empty);
     }
     private void BtnCustomPatchesDeleteSelected_Click(object sender, EventArgs e)
     {
@@ -199,7 +199,7 @@ public partial class Sm64pcBuilder2 : Form
             FS.File.Delete(FS.CombinePath(Globals.Main.G.Dir.CustomPatches, i + ".patch"), Enums.N.ExceptionMode.NoExit);
 
         LbCustomPatchesRefresh();
-        SetupPatchesVisibility();
+        LbCustomPatches_SelectedIndexChanged(LbCustomPatches, EventArgs.Empty);
     }
     private void BtnPatchesUninstall_Click(object sender, EventArgs e)
     {

@@ -75,6 +75,29 @@ namespace sm64pcBuilder2.Tests
     }
 
     [Fact]
+    public void ADeletedCustomPatchIsNotAppliedAtTheNextCompile()
+    {
+      string repo = Ui.Download("sm64ex", "nightly");
+      var form = Ui.Main;
+      Ui.Do(() =>
+      {
+        Clean(form);
+        AddCustom(form, Custom("keep_me", "\"Keep me\","));
+        AddCustom(form, Custom("drop_me", "\"Drop me\","));
+        form.LbCustomPatches.ClearSelected();
+        form.LbCustomPatches.SelectedItem = "drop_me";
+        form.BtnCustomPatchesDeleteSelected.PerformClick();
+        Assert.False(form.BtnCustomPatchesDeleteSelected.Visible);
+        Ui.Messages.Clear();
+        form.BtnCompileAction();
+        Assert.DoesNotContain(Ui.Messages, m => m.Contains("failed"));
+        Assert.DoesNotContain("Drop me", Ui.RunGame(Utils.GetExePath()));
+        Assert.False(File.Exists(Path.Combine(repo, "enhancements", "drop_me.patch_custom_installed")));
+        Clean(form);
+      });
+    }
+
+    [Fact]
     public void RestoreActorsPutsTheReposOwnActorsBack()
     {
       string repo = Ui.Download("sm64ex", "nightly");
