@@ -438,7 +438,7 @@ namespace sm64pcBuilder2.Modules
     {
       string dir = Settings.Default.msys2Dir;
       if (!IsValid(dir))
-        dir = IsValid(DefaultDir()) ? DefaultDir() : "";
+        dir = !Settings.Default.msys2Custom && IsValid(DefaultDir()) ? DefaultDir() : "";
       if (Reselect || dir.Length == 0)
       {
         using var dialog = new FolderBrowserDialog { Description = "Select your MSYS2 folder (default name: msys" + G.Machine.Bits + ")", SelectedPath = dir.Length > 0 ? dir : G.Path.AppFull };

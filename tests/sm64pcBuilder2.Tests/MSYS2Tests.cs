@@ -50,29 +50,42 @@ namespace sm64pcBuilder2.Tests
     }
 
     [Fact]
-    public void ChangeFolderTakesAnMSYS2FolderAndRefusesAnyOther()
+    public void ChangeFolderAsksEvenBesideAValidDefaultFolderAndRefusesAnyButMSYS2()
     {
       var form = Ui.Main;
-      Ui.Do(() =>
+      // A valid MSYS2 folder at the default place (/msys64 here), which the change must not take.
+      string defaultDir = "/msys" + G.Machine.Bits;
+      bool made = !Directory.Exists(defaultDir);
+      if (made)
+        Ui.Sh("/", "ln -s '" + Ui.Msys2 + "' " + defaultDir);
+      try
       {
-        string other = Directory.CreateDirectory(Path.Combine(Ui.Root, "not-msys")).FullName;
-        foreach (var pick in new[] { Ui.Msys2, other })
-          Ui.Answers.Enqueue(dialog =>
-          {
-            var owner = (FolderBrowserDialog)dialog.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
-            typeof(FolderBrowserDialog).GetField("selectedPath", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(owner, pick);
-            dialog.DialogResult = DialogResult.OK;
-          });
-        form.BtnManage.PerformClick();
-        form.BtnMSYSChange.PerformClick();
-        Assert.Equal(Ui.Msys2, Settings.Default.msys2Dir);
-        Assert.True(Settings.Default.msys2Custom);
-        Assert.False(MSYS2.IsSymLinked());
-        Ui.Messages.Clear();
-        form.BtnMSYSChange.PerformClick();
-        Assert.Contains(Ui.Messages, m => m.Contains("is not an MSYS2 folder"));
-        Assert.Equal(Ui.Msys2, Settings.Default.msys2Dir);
-      });
+        Ui.Do(() =>
+        {
+          string other = Directory.CreateDirectory(Path.Combine(Ui.Root, "not-msys")).FullName;
+          foreach (var pick in new[] { Ui.Msys2, other })
+            Ui.Answers.Enqueue(dialog =>
+            {
+              var owner = (FolderBrowserDialog)dialog.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
+              typeof(FolderBrowserDialog).GetField("selectedPath", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(owner, pick);
+              dialog.DialogResult = DialogResult.OK;
+            });
+          form.BtnManage.PerformClick();
+          form.BtnMSYSChange.PerformClick();
+          Assert.Equal(Ui.Msys2, Settings.Default.msys2Dir);
+          Assert.True(Settings.Default.msys2Custom);
+          Assert.False(MSYS2.IsSymLinked());
+          Ui.Messages.Clear();
+          form.BtnMSYSChange.PerformClick();
+          Assert.Contains(Ui.Messages, m => m.Contains("is not an MSYS2 folder"));
+          Assert.Equal(Ui.Msys2, Settings.Default.msys2Dir);
+        });
+      }
+      finally
+      {
+        if (made)
+          File.Delete(defaultDir);
+      }
     }
 
     [Fact]
