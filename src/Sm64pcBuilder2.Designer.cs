@@ -50,6 +50,8 @@ namespace sm64pcBuilder2
 
             InitializeComponent();
             UT.CheckStartup();
+            // The update check reads a setting: a broken settings file is reset before it.
+            TestSettings();
             var updateCheckResult = MsgBoxResult.Yes;
             if (UT.IsWindows7Minus())
             {
