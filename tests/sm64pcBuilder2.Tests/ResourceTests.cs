@@ -38,9 +38,9 @@ namespace sm64pcBuilder2.Tests
       Ui.Do(() =>
       {
         Install(form, "Beta HUD");
-        Install(form, "Minecraft");
-        Assert.Equal(new[] { "beta_hud", "minecraft" }, Ui.Items(form.LbTexturesInstalled).OrderBy(x => x));
-        Assert.True(File.Exists(Path.Combine(Utils.GetExtDir(), "minecraft.zip")));
+        Install(form, "Render96 HD");
+        Assert.Equal(new[] { "beta_hud", "render96_hd_sm64ex-and-others" }, Ui.Items(form.LbTexturesInstalled).OrderBy(x => x));
+        Assert.True(File.Exists(Path.Combine(Utils.GetExtDir(), "render96_hd_sm64ex-and-others.zip")));
 
         string cached = Path.Combine(G.Dir.TexturePack, "beta_hud.zip");
         File.WriteAllText(cached, "stale");
@@ -50,9 +50,10 @@ namespace sm64pcBuilder2.Tests
         Assert.NotEqual("stale", File.ReadAllText(cached));
 
         form.LbTextures.ClearSelected();
-        form.LbTexturesInstalled.SelectedItem = "minecraft";
+        form.LbTexturesInstalled.SelectedItem = "render96_hd_sm64ex-and-others";
         form.BtnTexturesUninstall.PerformClick();
         Assert.Equal(new[] { "beta_hud" }, Ui.Items(form.LbTexturesInstalled));
+        Assert.False(File.Exists(Path.Combine(Utils.GetExtDir(), "render96_hd_sm64ex-and-others.zip")));
       });
     }
 
@@ -79,8 +80,9 @@ namespace sm64pcBuilder2.Tests
       var form = Ui.Main;
       Ui.Do(() =>
       {
-        Install(form, form.LbTextures.Items.Cast<string>().First());
+        Install(form, "Render96 HD");
         string archive = Ui.Items(form.LbTexturesInstalled).Single();
+        Assert.Equal("render96_hd", archive);
         Assert.True(File.Exists(Path.Combine(Utils.GetExtDir(), archive, "gfx", "textures", archive + ".png")));
         Assert.True(File.Exists(Path.Combine(G.Dir.TexturePack, "moon64", archive + ".zip")));
       });
