@@ -232,8 +232,8 @@ namespace sm64pcBuilder2.Modules
 					if ((source ?? "") == (destination ?? "") || !System.IO.Directory.Exists(source)) return false;
 					try
 					{
-						// With overwrite true, which every public wrapper uses, the dialog option
-						// is not used and existing files are replaced.
+						// With overwrite true, which only the Overwrite wrapper uses, the dialog
+						// option is not used and existing files are replaced.
 						if (overwrite) FileIO.FileSystem.CopyDirectory(source, destination, true);
 						else FileIO.FileSystem.CopyDirectory(source, destination, dialog);
 					}
@@ -242,8 +242,8 @@ namespace sm64pcBuilder2.Modules
 				}
 
 				public static bool Overwrite(string source, string destination, N.ExceptionMode mode = N.ExceptionMode.NoExit) => Copy(source, destination, FileIO.UIOption.OnlyErrorDialogs, mode);
-				public static bool WithOnlyErrors(string source, string destination, N.ExceptionMode mode = N.ExceptionMode.NoExit) => Copy(source, destination, FileIO.UIOption.OnlyErrorDialogs, mode);
-				public static bool WithAllDialogs(string source, string destination, N.ExceptionMode mode = N.ExceptionMode.NoExit) => Copy(source, destination, FileIO.UIOption.AllDialogs, mode);
+				public static bool WithOnlyErrors(string source, string destination, N.ExceptionMode mode = N.ExceptionMode.NoExit) => Copy(source, destination, FileIO.UIOption.OnlyErrorDialogs, mode, false);
+				public static bool WithAllDialogs(string source, string destination, N.ExceptionMode mode = N.ExceptionMode.NoExit) => Copy(source, destination, FileIO.UIOption.AllDialogs, mode, false);
 			}
 			public struct MoveType
 			{
@@ -263,8 +263,8 @@ namespace sm64pcBuilder2.Modules
 				}
 
 				public static bool Overwrite(string source, string destination, N.ExceptionMode mode = N.ExceptionMode.NoExit) => Move(source, destination, FileIO.UIOption.OnlyErrorDialogs, mode);
-				public static bool WithOnlyErrors(string source, string destination, N.ExceptionMode mode = N.ExceptionMode.NoExit) => Move(source, destination, FileIO.UIOption.OnlyErrorDialogs, mode);
-				public static bool WithAllDialogs(string source, string destination, N.ExceptionMode mode = N.ExceptionMode.NoExit) => Move(source, destination, FileIO.UIOption.AllDialogs, mode);
+				public static bool WithOnlyErrors(string source, string destination, N.ExceptionMode mode = N.ExceptionMode.NoExit) => Move(source, destination, FileIO.UIOption.OnlyErrorDialogs, mode, false);
+				public static bool WithAllDialogs(string source, string destination, N.ExceptionMode mode = N.ExceptionMode.NoExit) => Move(source, destination, FileIO.UIOption.AllDialogs, mode, false);
 			}
 		}
 		public struct Path
