@@ -635,7 +635,7 @@ namespace sm64pcBuilder2
             // Texture selections are listed only when the beta_hud archive is active.
             if (G.Resource.TextureArchive == "beta_hud")
             {
-                RtbRight.AppendText(strTextures + Environment.NewLine);
+                RtbRight.AppendText(Environment.NewLine + Environment.NewLine + "Textures:" + strTextures + Environment.NewLine);
             }
 
             string[] boldTextsLeft = new string[] { "Build Options:", "Version:", "Render API:", "Conversion:", "Models:", "Levels:" };

@@ -39,6 +39,7 @@ public partial class Sm64pcBuilder2 : Form
             return;
         string patchPath = myFileDialog.FileName;
         string patchFileName = Regex.Replace(FS.Path.GetFileName(patchPath), @"[^a-z0-9_@\-^!#%&+={}.]", "_", RegexOptions.IgnoreCase);
+        patchFileName = Regex.Replace(patchFileName, @"\.patch$", ".patch", RegexOptions.IgnoreCase);
         if (!patchFileName.EndsWith(".patch"))
         {
             Interaction.MsgBox("\"" + patchFileName + "\" is not a '.patch' file. Please try again.", MsgBoxStyle.Critical | MsgBoxStyle.Question | MsgBoxStyle.SystemModal, "Warning");
@@ -181,7 +182,7 @@ public partial class Sm64pcBuilder2 : Form
             return;
         LbCustomPatchesRefresh();
         SetupPatchesVisibility();
-        LbCustomPatches.SelectedItem = patchFileName.Replace(".patch", "");
+        LbCustomPatches.SelectedItem = Regex.Replace(patchFileName, @"\.patch$", "");
     }
     private void BtnCustomPatchesDelete_Click(object sender, EventArgs e)
     {
@@ -329,7 +330,7 @@ public partial class Sm64pcBuilder2 : Form
                 FS.File.Copy(currentPath, FS.CombinePath(Globals.Main.G.Dir.CustomPatches, currentFileName), Enums.N.ExceptionMode.NoExit);
                 FS.File.Delete(currentPath, Enums.N.ExceptionMode.NoExit);
             }
-            LbCustomPatches.Items.Add(currentFileName.Replace(".patch", ""));
+            LbCustomPatches.Items.Add(Regex.Replace(currentFileName, @"\.patch$", ""));
         }
         foreach (string i in selectedItems)
             LbCustomPatches.SelectedItem = i;

@@ -43,8 +43,11 @@ namespace sm64pcBuilder2
 
         public Sm64pcBuilder2()
         {
-            systemDPIX = CreateGraphics().DpiX / 96f;
-            systemDPIY = CreateGraphics().DpiY / 96f;
+            using (var graphics = CreateGraphics())
+            {
+                systemDPIX = graphics.DpiX / 96f;
+                systemDPIY = graphics.DpiY / 96f;
+            }
             bgBrush = new SolidBrush(bgColor);
             hlBrush = new SolidBrush(highlightColor);
 

@@ -176,30 +176,37 @@ namespace sm64pcBuilder2
             bool goodStructure = false;
             // One entry that matches is enough to accept the archive. An empty archive, or one
             // with no matching entry, leaves goodStructure false and is rejected.
-            using (var zip = System.IO.Compression.ZipFile.OpenRead(Globals.Main.G.Resource.CustomTexturesSounds))
+            // An archive that cannot be read leaves goodStructure false, so it gets the same warning.
+            try
             {
-                foreach (var entry in zip.Entries)
+                using (var zip = System.IO.Compression.ZipFile.OpenRead(Globals.Main.G.Resource.CustomTexturesSounds))
                 {
-                    if ((Globals.Main.G.Repo.Name ?? "") == "Moon64-" + Globals.Main.G.Repo.Branch)
+                    foreach (var entry in zip.Entries)
                     {
-                        // For this repo layout the files sit under "assets/" instead of the top
-                        // level. A match still counts only if a root "properties.json" entry is
-                        // also present, so the same entry test decides nothing on its own.
-                        if ((entry.FullName.EndsWith(".png") && (entry.FullName.StartsWith("assets/graphics/actors/") | entry.FullName.StartsWith("assets/graphics/levels/") | entry.FullName.StartsWith("assets/graphics/textures/"))) | entry.FullName == "assets/sound/bank_sets" | entry.FullName == "assets/sound/sequences.bin" | entry.FullName == "assets/sound/sound_data.ctl" | entry.FullName == "assets/sound/sound_data.tbl")
+                        if ((Globals.Main.G.Repo.Name ?? "") == "Moon64-" + Globals.Main.G.Repo.Branch)
                         {
-                            if (zip.GetEntry("properties.json") != null)
+                            // For this repo layout the files sit under "assets/" instead of the top
+                            // level. A match still counts only if a root "properties.json" entry is
+                            // also present, so the same entry test decides nothing on its own.
+                            if ((entry.FullName.EndsWith(".png") && (entry.FullName.StartsWith("assets/graphics/actors/") | entry.FullName.StartsWith("assets/graphics/levels/") | entry.FullName.StartsWith("assets/graphics/textures/"))) | entry.FullName == "assets/sound/bank_sets" | entry.FullName == "assets/sound/sequences.bin" | entry.FullName == "assets/sound/sound_data.ctl" | entry.FullName == "assets/sound/sound_data.tbl")
                             {
-                                goodStructure = true;
-                                break;
+                                if (zip.GetEntry("properties.json") != null)
+                                {
+                                    goodStructure = true;
+                                    break;
+                                }
                             }
                         }
-                    }
-                    else if ((entry.FullName.EndsWith(".png") && (entry.FullName.StartsWith("gfx/actors/") | entry.FullName.StartsWith("gfx/levels/") | entry.FullName.StartsWith("gfx/textures/"))) | entry.FullName == "sound/bank_sets" | entry.FullName == "sound/sequences.bin" | entry.FullName == "sound/sound_data.ctl" | entry.FullName == "sound/sound_data.tbl")
-                    {
-                        goodStructure = true;
-                        break;
+                        else if ((entry.FullName.EndsWith(".png") && (entry.FullName.StartsWith("gfx/actors/") | entry.FullName.StartsWith("gfx/levels/") | entry.FullName.StartsWith("gfx/textures/"))) | entry.FullName == "sound/bank_sets" | entry.FullName == "sound/sequences.bin" | entry.FullName == "sound/sound_data.ctl" | entry.FullName == "sound/sound_data.tbl")
+                        {
+                            goodStructure = true;
+                            break;
+                        }
                     }
                 }
+            }
+            catch (System.IO.InvalidDataException)
+            {
             }
 
             if (!goodStructure)

@@ -177,7 +177,7 @@ namespace sm64pcBuilder2
 			bool isOmmInstalled = Utils.RepoDirContains("\\data\\omm\\mario\\omm_mario_colors.c");
 			// OMM loses High FPS and the 60 fps patch unless v11.5.ex or Time Trials, whether
 			// checked or already installed, is also present.
-			if (LV.IsChecked(LvPatches, Globals.BuildBases.C.Patch.omm_7_1_0_rev_5) || (LV.IsChecked(LvPatches, Globals.BuildBases.C.Patch.omm_7_1_0_rev_5_or_7_0_9_rev_2_or_5_1_2) || LV.IsChecked(LvPatches, Globals.BuildBases.C.Patch.omm_7_1_0_rev_5_or_7_0_9_rev_2) || (!isCleanBuild && isOmmInstalled)) && !LV.IsChecked(LvPatches, Globals.BuildBases.C.Patch.v11_5_ex) && !LV.IsChecked(LvPatches, Globals.BuildBases.C.Patch.time_trials_2_4_hotfix) && (isCleanBuild || !(isV115ExInstalled | isTimeTrialsInstalled)))
+			if ((LV.IsChecked(LvPatches, Globals.BuildBases.C.Patch.omm_7_1_0_rev_5) || LV.IsChecked(LvPatches, Globals.BuildBases.C.Patch.omm_7_1_0_rev_5_or_7_0_9_rev_2_or_5_1_2) || LV.IsChecked(LvPatches, Globals.BuildBases.C.Patch.omm_7_1_0_rev_5_or_7_0_9_rev_2) || (!isCleanBuild && isOmmInstalled)) && !LV.IsChecked(LvPatches, Globals.BuildBases.C.Patch.v11_5_ex) && !LV.IsChecked(LvPatches, Globals.BuildBases.C.Patch.time_trials_2_4_hotfix) && (isCleanBuild || !(isV115ExInstalled | isTimeTrialsInstalled)))
 			{
 				UnselectItems(LbBuild, Globals.BuildBases.C.MiscOption.High_FPS_PC);
 				LV.Uncheck(LvPatches, Globals.BuildBases.C.Patch.sixty_fps_ex_sm64ex_nightly);

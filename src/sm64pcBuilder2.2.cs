@@ -441,10 +441,12 @@ namespace sm64pcBuilder2
 
                     G.Patch.List.Add(patchId);
                     // Checking OMM 7.0.9 rev 2 unchecks the combined OMM entry when
-                    // ShouldEnableSonicPlusOMM returns false for it.
+                    // ShouldEnableSonicPlusOMM returns false for it. The uncheck runs this handler
+                    // again, which rebuilds the whole list, so this pass ends there.
                     if (checkedItem.Text.Equals(BuildBases.C.Patch.omm_7_0_9_rev_2[0]) && !Utils.ShouldEnableSonicPlusOMM("Odyssey Mario's Moveset"))
                     {
                         LV.Uncheck(LvPatches, BuildBases.C.Patch.omm_7_1_0_rev_5_or_7_0_9_rev_2_or_5_1_2);
+                        return;
                     }
                 }
             }

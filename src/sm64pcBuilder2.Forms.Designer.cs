@@ -303,7 +303,7 @@ namespace sm64pcBuilder2
             if (Modules.FS.Directory.Exists(Globals.Main.G.Dir.Logs) && Modules.FS.Directory.EnumerateFiles(Globals.Main.G.Dir.Logs, "BuilderLog_*_*.txt").Any())
             {
                 var d = new DirectoryInfo(Globals.Main.G.Dir.Logs);
-                FileInfo[] Files = d.GetFiles();
+                FileInfo[] Files = d.GetFiles("BuilderLog_*_*.txt");
                 FileInfo[] f = Files.OrderByDescending(file => file.LastWriteTime).ToArray();
                 OpenLogsFolderAction(Modules.FS.CombinePath(Globals.Main.G.Dir.Logs, f.First().ToString()));
             }

@@ -98,6 +98,24 @@ namespace sm64pcBuilder2.Tests
     }
 
     [Fact]
+    public void RefusingOdysseyMariosMovesetBesideSonicLeavesEachCheckedPatchOnce()
+    {
+      var form = Ui.Select("sm64ex", "nightly");
+      Ui.Do(() =>
+      {
+        Clean(form);
+        Ui.Answers.Enqueue(dialog => dialog.DialogResult = DialogResult.Yes);
+        LV.Check(form.LvConversions, BuildBases.C.Conversion.SM64_Sonic_Edition_Plus);
+        LV.Check(form.LvPatches, BuildBases.C.Patch.tight_controls);
+        Ui.Answers.Enqueue(dialog => dialog.DialogResult = DialogResult.No);
+        LV.Check(form.LvPatches, BuildBases.C.Patch.omm_7_1_0_rev_5_or_7_0_9_rev_2_or_5_1_2);
+        Assert.False(LV.IsChecked(form.LvPatches, BuildBases.C.Patch.omm_7_1_0_rev_5_or_7_0_9_rev_2_or_5_1_2));
+        Assert.Equal(new[] { "TIGHTCONTROLS" }, G.Patch.List);
+        Clean(form);
+      });
+    }
+
+    [Fact]
     public void RestoreActorsPutsTheReposOwnActorsBack()
     {
       string repo = Ui.Download("sm64ex", "nightly");
